@@ -291,8 +291,8 @@ namespace myTradesHistory {
 			chart.Series[priceSeriesName].ChartType = SeriesChartType.Candlestick;
 			chart.DataManipulator.IsStartFromFirst = true;
 
-			// SingleOrDefault throws if two indicators share the same Id.
-			IChartIndicator indicator = CQSettings.Indicators.SingleOrDefault(x => x.Id == id);
+			// SingleOrDefault throws if two indicators share the same id.
+			IChartIndicator indicator = CQSettings.Indicators.SingleOrDefault(x => x.id == id);
 			if (indicator != null && chart.Series[priceSeriesName].Points.Count >= indicator.minPeriods) {
 				// The else branch also runs for indicators drawn on the price area. There the
 				// title lookup finds nothing and the strip-line block needs matching area params.

@@ -156,7 +156,7 @@ namespace myTradesHistory
             this.ChartDeals.MouseWheel += new MouseEventHandler(ChartDeals_MouseWheel);
 
             this.CQSettings.PropertyChanged += CQSettings_PropertyChanged;
-            this.QuotesHistoryLoaded += ChartQuotesHistoryLoaded;
+            QuotesHistoryLoaded += ChartQuotesHistoryLoaded;
             this.ChartQuotes.MouseWheel += new MouseEventHandler(this.ChartQuotes_MouseWheel);
 
             this.ChartQuotes_SecSelect_ToolStripComboBox.ComboBox.DataSource = CQSettings.SecuritiesList;

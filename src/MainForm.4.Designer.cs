@@ -11,7 +11,6 @@ using System.Data.SQLite;
 
 using System.Windows.Forms.DataVisualization.Charting;
 
-using myTradesHistory.My;
 
 #endregion
 
