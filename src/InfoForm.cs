@@ -46,8 +46,8 @@ namespace myTradesHistory
 		#region private void dbSizeLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		private void dbSizeLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			// Opens the configuration folder in Explorer rather than the database file itself.
-			System.Diagnostics.Process.Start("explorer", Program.configPath);
+			// Opens the configuration folder, not the database file: Explorer on Windows, xdg-open elsewhere.
+			System.Diagnostics.Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : "explorer", Program.configPath);
 		}
 		#endregion
 		/// <summary>

@@ -159,8 +159,8 @@ namespace myTradesHistory
             // Список банковских счетов и кодов клиентов, торгуемых на выбранном инструменте
             string commquery = $"SELECT * FROM commissions WHERE class_code = '{classCode.Replace("'", "''")}' GROUP BY class_code, account, client_code;";
             DataTable commission = SQLiteDatabase.GetDataTable(commquery);
-            string account = (string)commission.Rows[0]["account"];
-            string client = (string)commission.Rows[0]["client_code"];
+            string account = commission.Rows.Count != 0 ? (string)commission.Rows[0]["account"] : this.Trade.account;
+            string client = commission.Rows.Count != 0 ? (string)commission.Rows[0]["client_code"] : this.Trade.client_code;
             List<string> account_list = new List<string>();
             List<string> client_list = new List<string>();
             foreach (DataRow row in commission.Rows)
@@ -237,9 +237,8 @@ namespace myTradesHistory
                 {
                     client_list.Add((string)row["client_code"]);
                 }
-                // An account with no commission rows would fail here; the account list is filled
-                // from the same table, which keeps this from happening for listed accounts.
-                string client = (string)commission.Rows[0]["client_code"];
+                // An account with no commission rows keeps the client code already entered.
+                string client = commission.Rows.Count != 0 ? (string)commission.Rows[0]["client_code"] : this.Trade.client_code;
                 this.InsertTradeClientComboBox.Items.Clear();
                 this.InsertTradeClientComboBox.ResetText();
                 this.InsertTradeClientComboBox.Items.AddRange(client_list.Distinct().ToArray());
@@ -283,9 +282,7 @@ namespace myTradesHistory
             if (error != string.Empty)
             {
                 MessageBox.Show(this, error, "Ошибка при сохранении сделки", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                // Abort rather than Cancel lets the caller tell a rejected save from the user
-                // closing the dialog; the form stays open because Close is not called.
-                DialogResult = DialogResult.Abort;
+                // The form stays open with the input, so the user can correct it.
                 return;
             }
             string str = this.InsertTradeDatetimeTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.fff");
@@ -325,7 +322,6 @@ namespace myTradesHistory
                 if (SQLiteDatabase.ExecuteScalar($"SELECT trade_num FROM trades WHERE Date(datetime) = Date('{str}') AND trade_num = {this.Trade.trade_num} LIMIT 1") != null)
                 {
                     MessageBox.Show(this, "В базе данных уже есть сделка с заданным номером в указанную дату", "Ошибка при сохранении сделки", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    DialogResult = DialogResult.Abort;
                     return;
                 }
                 var editValues = new Dictionary<string, string>

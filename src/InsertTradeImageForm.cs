@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Diagnostics;
+using System.Data.SQLite;
 
 namespace myTradesHistory
 {
@@ -18,8 +19,8 @@ namespace myTradesHistory
     {
     }
     /// <summary>
-    /// Holds either the stored image path or the newly picked file; the save, delete and preview
-    /// actions all act on whichever is current.
+    /// Holds either the stored image path or the newly picked file; the preview shows whichever
+    /// is current, the save copies only a newly picked file and the delete removes the stored one.
     /// </summary>
     private string FilePath = string.Empty;
 		#region public InsertTradeImageForm(dbTrade Trade)
@@ -80,7 +81,7 @@ namespace myTradesHistory
 		/// <param name="e"></param>
 		private void InsertTradeImageButton_Click(object sender, EventArgs e)
 		{
-			if (!FilePath.Equals(string.Empty))
+			if (!FilePath.Equals(Path.Combine(Program.dbImagesDirectory, this.Trade.image)))
 			{
 				if (File.Exists(FilePath))
 				{
@@ -122,6 +123,7 @@ namespace myTradesHistory
 		#region private void DeleteTradeImageButton_Click(object sender, EventArgs e)
 		private void DeleteTradeImageButton_Click(object sender, EventArgs e)
 		{
+			FilePath = Path.Combine(Program.dbImagesDirectory, this.Trade.image);
 			if (!FilePath.Equals(string.Empty))
 			{
 				if (File.Exists(FilePath))
@@ -134,6 +136,15 @@ namespace myTradesHistory
 						this.InsertTradePictureBox.Image = null;
 						GC.Collect();
 						File.Delete(FilePath);
+						this.Trade.image = string.Empty;
+						using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
+						using (SQLiteCommand command = new SQLiteCommand("UPDATE trades SET image = '' WHERE Datetime(datetime) = Datetime(@datetime) AND trade_num = @trade_num;", connection))
+						{
+							command.Parameters.AddWithValue("@datetime", this.Trade.datetime);
+							command.Parameters.AddWithValue("@trade_num", this.Trade.trade_num);
+							connection.Open();
+							command.ExecuteNonQuery();
+						}
 						this.DialogResult = DialogResult.OK;
 						this.Tag = string.Empty;
 					}

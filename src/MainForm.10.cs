@@ -277,12 +277,8 @@ namespace myTradesHistory
                Convert.ToDecimal(r["close"]), 
                Convert.ToInt64(r["volume"])
                )).ToList();
-            // Restores oldest-first order after the descending query; without a limit the list
-            // stays newest first.
-            if (limit > 0)
-            {
-                frames.Reverse();
-            }
+            // Restores oldest-first order after the descending query.
+            frames.Reverse();
             return frames;
         }
 

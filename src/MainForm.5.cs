@@ -216,7 +216,7 @@ namespace myTradesHistory
             // record.
             bool isUpd = (tsmi.Text == "Добавить") ? false : true;
             DialogResult res = DialogResult.None;            
-            PagedList<dbTrade> dbtrades = dbTradesBS.DataSource as PagedList<dbTrade>;
+            PagedList<dbTrade> dbtrades = (DataTabControl.SelectedIndex == 0 ? dbPositionsTradesBS : DataTabControl.SelectedIndex == 1 ? dbDealsTradesBS : dbTradesBS).DataSource as PagedList<dbTrade>;
             if (dbtrades != null && tsmi.Tag is DataRow)
             {
                 DataRow dr = (DataRow)tsmi.Tag;

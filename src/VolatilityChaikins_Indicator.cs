@@ -224,9 +224,8 @@ namespace myTradesHistory
 
         public IChartIndicator Clone()
         {
-            // The clone is shallow: reference members inherited from ChartIndicator, such as
-            // AreaParams, stay shared with the original.
-            return (IChartIndicator)MemberwiseClone();
+            // The base copy gets its own AreaParams.
+            return base.Clone();
         }
     }
 }

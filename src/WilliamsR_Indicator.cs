@@ -281,8 +281,8 @@ namespace myTradesHistory
 
         public IChartIndicator Clone()
         {
-            // Shallow copy: AreaParams and other reference members are shared with the original.
-            return (IChartIndicator)MemberwiseClone();
+            // The base copy gets its own AreaParams.
+            return base.Clone();
         }
     }
 }

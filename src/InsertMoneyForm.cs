@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace myTradesHistory
+{
+    public partial class InsertMoneyForm : Form
+    {
+        private dbMoney Money;
+        private bool Edit;
+
+        /// <summary>
+        /// A new entry starts empty, dated now. Edit is false, so saving inserts a row.
+        /// </summary>
+        public InsertMoneyForm() : this(new dbMoney(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"), "", 0, 0, 0, 0, 0, 0, ""), false)
+        {
+        }
+
+        public InsertMoneyForm(dbMoney Money, bool Edit)
+        {
+            InitializeComponent();
+
+            this.Money = Money;
+            this.Edit = Edit;
+
+            ((TextBox)InsertMoneyAllAssetsUpDown.Controls[1]).MaxLength = 15;
+            ((TextBox)InsertMoneyRefillUpDown.Controls[1]).MaxLength = 15;
+
+            InsertMoneyDateTimePicker.CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
+            Text = Edit ? "Редактирование капитала" : "Добавление капитала";
+        }
+
+        private void InsertMoneyForm_Load(object sender, EventArgs e)
+        {
+            // The controls write their values straight into Money, which the save reads.
+            dbInsertMoneyBS.DataSource = Money;
+
+            // A new entry drops the time of day; when editing, the stored time is kept.
+            InsertMoneyDateTimePicker.Value = !Edit ? SQLiteDatabase.ConvertToDateTime(Money.datetime).Date : SQLiteDatabase.ConvertToDateTime(Money.datetime);
+
+            // The date and the account are locked when editing because the UPDATE finds the row
+            // by this pair.
+            InsertMoneyDateTimePicker.Enabled = !Edit;
+            InsertMoneyAccountComboBox.Enabled = !Edit;
+
+            InsertMoneyAccountComboBox.Items.Clear();
+            foreach (DataRow dataRow in SQLiteDatabase.GetDataTable("SELECT DISTINCT account FROM money ORDER BY account;").Rows)
+            {
+                InsertMoneyAccountComboBox.Items.Add(dataRow["account"]);
+            }
+        }
+
+        private void CancelMoneyButton_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        private void InsertMoneyButton_Click(object sender, EventArgs e)
+        {
+            if (Money.account.Length == 0)
+            {
+                MessageBox.Show(this, "Счет должен быть заполнен", "Ошибка сохранения капитала", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            // There is one record per account and day: a new one is inserted only when that day
+            // has none yet for the account, as the money import does.
+            string sql = Edit
+                ? "UPDATE money SET all_assets = @all_assets, refill = @refill, comment = @comment WHERE Date(datetime) = Date(@datetime) AND account = @account;"
+                : "INSERT INTO money (datetime, account, all_assets, refill, comment) SELECT @datetime, @account, @all_assets, @refill, @comment "
+                    + "WHERE NOT EXISTS (SELECT 1 FROM money WHERE Date(datetime) = Date(@datetime) AND account = @account LIMIT 1);";
+            int affected;
+            using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
+            using (SQLiteCommand command = new SQLiteCommand(sql, connection))
+            {
+                command.Parameters.AddWithValue("@datetime", InsertMoneyDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000"));
+                command.Parameters.AddWithValue("@account", Money.account);
+                command.Parameters.AddWithValue("@all_assets", Money.all_assets);
+                command.Parameters.AddWithValue("@refill", Money.refill);
+                command.Parameters.AddWithValue("@comment", Money.comment);
+                connection.Open();
+                affected = command.ExecuteNonQuery();
+            }
+
+            if (!Edit && affected == 0)
+            {
+                MessageBox.Show(this, "В базе данных уже есть запись по этому счету за указанную дату", "Ошибка сохранения капитала", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            // OK is set only after a save, so the caller can tell a saved entry from a cancelled
+            // one.
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}

@@ -1,0 +1,194 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace myTradesHistory.Tests
+{
+    [Collection("db")]
+    public class DialogsTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static object F(object o, string name) => o.GetType().GetField(name, Private).GetValue(o);
+        static void Click(object o, string handler) => o.GetType().GetMethod(handler, Private).Invoke(o, new object[] { null, EventArgs.Empty });
+        static string Q(string sql) => Convert.ToString(SQLiteDatabase.ExecuteScalar(sql), CultureInfo.InvariantCulture);
+
+        static void Pump(Func<bool> done)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done() && sw.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        static dbTrade Trade(string sec_code = "SBER", long trade_num = 7, string image = "") =>
+            new dbTrade("2024-01-10 10:00:00.000", trade_num, 1, "A1", "C1", "TQBR", sec_code, 1, 100m, 1, 100m, 0m, 0m, 0m, 0m, 0m, "SUR", 1, 0, 0m, 0, 0, "old", image, true, "Покупка", "Обычная");
+
+        static MainForm ShownMainForm()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var f = new MainForm();
+            f.Show();
+            Pump(() => ((Control)F(f, "DataTabControl")).Enabled);
+            return f;
+        }
+
+        [Fact]
+        public void TradeDialogWritesAValidTradeAndKeepsARefusedOneOpen()
+        {
+            TestEnv.FreshDatabase();
+            using (var d = TestEnv.AutoCloseDialogs())
+            {
+                var saved = new InsertTradeForm(Trade(), false);
+                saved.Show();
+                Click(saved, "InsertTradeButton_Click");
+                Assert.Equal(DialogResult.OK, saved.DialogResult);
+                Assert.Equal("1", Q("SELECT COUNT(*) FROM trades WHERE trade_num = 7 AND sec_code = 'SBER'"));
+                Assert.Equal("1", Q("SELECT COUNT(*) FROM deals WHERE open_trade_num = 7"));
+
+                foreach (var refused in new[] { new InsertTradeForm(Trade(), false), new InsertTradeForm(Trade(""), false) })
+                {
+                    refused.Show();
+                    Click(refused, "InsertTradeButton_Click");
+                    Assert.Equal(DialogResult.None, refused.DialogResult);
+                    refused.Dispose();
+                }
+                Assert.Equal("1", Q("SELECT COUNT(*) FROM trades"));
+                Assert.Contains(d.Shown, s => s.Contains("уже есть сделка"));
+                Assert.Contains(d.Shown, s => s.Contains("Все поля должны быть заполнены"));
+            }
+        }
+
+        [Fact]
+        public void CommentDialogWritesTheComment()
+        {
+            TestEnv.FreshDatabase();
+            SQLiteDatabase.ExecuteNonQuery("INSERT INTO trades (datetime, trade_num, order_num, comment) VALUES ('2024-01-10 10:00:00.000', 7, 1, 'old');");
+            var form = new InsertTradeCommentForm(Trade());
+            Assert.Equal("old", form.Tag);
+            ((TextBox)F(form, "InsertTradeCommentTextBox")).Text = "new";
+            Click(form, "InsertTradeCommentButton_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("new", form.Tag);
+            Assert.Equal("new", Q("SELECT comment FROM trades WHERE trade_num = 7"));
+        }
+
+        [Fact]
+        public void ScreenshotDeleteClearsTheRowAndKeepsAPickedFile()
+        {
+            TestEnv.FreshDatabase();
+            string stored = Path.Combine(Program.dbImagesDirectory, "2024-01-10_7.png"), picked = Path.GetTempFileName();
+            using (var bitmap = new Bitmap(2, 2)) bitmap.Save(stored);
+            SQLiteDatabase.ExecuteNonQuery("INSERT INTO trades (datetime, trade_num, order_num, image) VALUES ('2024-01-10 10:00:00.000', 7, 1, '2024-01-10_7.png');");
+
+            var form = new InsertTradeImageForm(Trade(image: "2024-01-10_7.png"));
+            form.Show();
+            Click(form, "InsertTradeImageButton_Click"); // nothing picked: nothing copied
+            Assert.True(File.Exists(stored));
+
+            form = new InsertTradeImageForm(Trade(image: "2024-01-10_7.png"));
+            form.Show();
+            form.GetType().GetField("FilePath", Private).SetValue(form, picked);
+            Click(form, "DeleteTradeImageButton_Click");
+            Assert.False(File.Exists(stored));
+            Assert.True(File.Exists(picked));
+            Assert.Equal("", form.Tag);
+            Assert.Equal("", Q("SELECT image FROM trades WHERE trade_num = 7"));
+        }
+
+        [Fact]
+        public void MoneyDialogInsertsOnePerDayAndEdits()
+        {
+            TestEnv.FreshDatabase();
+            using (var d = TestEnv.AutoCloseDialogs())
+            {
+                Func<string, decimal, bool, InsertMoneyForm> save = (datetime, all_assets, edit) =>
+                {
+                    var form = new InsertMoneyForm(new dbMoney(datetime, "A1", all_assets, -5m, 0, 0, 0, 0, ""), edit);
+                    form.Show();
+                    Click(form, "InsertMoneyButton_Click");
+                    return form;
+                };
+                Assert.Equal(DialogResult.OK, save("2024-02-01 00:00:00.000", 1000m, false).DialogResult);
+                Assert.Equal(DialogResult.None, save("2024-02-01 15:00:00.000", 2000m, false).DialogResult);
+                Assert.Contains(d.Shown, s => s.Contains("уже есть запись"));
+                Assert.Equal("1000", Q("SELECT group_concat(all_assets) FROM money"));
+                Assert.Equal(DialogResult.OK, save("2024-02-01 00:00:00.000", 3000m, true).DialogResult);
+                Assert.Equal("3000|-5", Q("SELECT all_assets || '|' || refill FROM money"));
+            }
+        }
+
+        [Fact]
+        public void GridEditsAreWrittenAndNotNumbersRefused()
+        {
+            TestEnv.FreshDatabase();
+            SQLiteDatabase.ExecuteNonQuery("INSERT INTO commissions (sec_code, class_code, account, client_code, com_type) VALUES ('SBER', 'TQBR', 'A1', 'C1', 1);");
+            SQLiteDatabase.ExecuteNonQuery("INSERT INTO money (datetime, account, all_assets) VALUES ('2024-02-01 00:00:00.000', 'A1', 1000);");
+            using (var d = TestEnv.AutoCloseDialogs())
+            {
+                var f = ShownMainForm();
+                Func<string, string, string, bool> edit = (grid, column, text) =>
+                {
+                    var dgv = (DataGridView)F(f, grid);
+                    dgv.CurrentCell = dgv.Rows[0].Cells[column];
+                    dgv.BeginEdit(true);
+                    dgv.EditingControl.Text = text;
+                    return dgv.EndEdit();
+                };
+
+                ((TabControl)F(f, "DataTabControl")).SelectedTab = (TabPage)F(f, "tabCommissions");
+                ((BindingSource)F(f, "dbCommissionsBS")).DataSource = new BindingList<dbCommission> { new dbCommission(false, "SBER", "SBER", "TQBR", "A1", "C1", "% от оборота", 0, 0, 0, 0, true) };
+                Assert.False(edit("CommissionsDGV", "exchangecomissionDataGridViewTextBoxColumn5", "abc"));
+                Assert.Contains(d.Shown, s => s.Contains("Значение должно быть числом"));
+                new dbCommission(true, "SBER", "SBER", "TQBR", "A1", "C1", "валюта за лот", 9, 9, 9, 9, false);
+                Assert.Equal("0|1", Q("SELECT exchange_comission || '|' || com_type FROM commissions"));
+                ((DataGridView)F(f, "CommissionsDGV")).EditingControl.Text = 1.5m.ToString(CultureInfo.CurrentCulture);
+                Assert.True(((DataGridView)F(f, "CommissionsDGV")).EndEdit());
+                Assert.Equal("1.5|0", Q("SELECT exchange_comission || '|' || com_type FROM commissions"));
+
+                ((TabControl)F(f, "DataTabControl")).SelectedTab = (TabPage)F(f, "tabMoney");
+                ((BindingSource)F(f, "dbMoneyBS")).DataSource = new BindingList<dbMoney> { new dbMoney("2024-02-01 00:00:00.000", "A1", 1000m, 0m, 0, 0, 0, 0, "") };
+                Assert.True(edit("MoneyDGV", "commentDataGridViewTextBoxColumn6", "abc"));
+                Assert.Equal("abc", Q("SELECT comment FROM money"));
+                f.Close();
+            }
+        }
+
+        [Theory]
+        [InlineData("Payments", "payments", "<datetime>;<account>;<client_code>;<class_code>;<sec_code>;<payment_type>;<payment>", "2024-01-10;A1;C1;TQBR;SBER;1;50", "2024-01-11;A1;C1;TQBR;SBER;1;x")]
+        [InlineData("Securities", "securities", "<sec_code>;<class_code>;<lot_size>;<min_price_step>;<scale>", "SBER;TQBR;10;1;2", "GAZP;TQBR;x;1;2")]
+        [InlineData("Money", "money", "<datetime>;<account>;<all_assets>", "2024-01-10;A1;1000", "2024-01-11;A1;x")]
+        [InlineData("Trades", "trades", "<datetime>;<trade_num>;<order_num>;<account>;<client_code>;<class_code>;<sec_code>;<operation>;<price>;<qty>;<value>",
+            "2024-01-10 10:00:00;1;1;A1;C1;TQBR;SBER;BUY;100;1;100", "2024-01-12 10:00:00;3;3;A1;C1;TQBR;SBER;BUY;100;x;100")]
+        [InlineData("Trades", "trades", "datetime,number,order_number,account,clientcode,classcode,seccode,type,price,quantity,volume",
+            "2024-01-11 10:00:00,2,2,A1,C1,TQBR,SBER,SELL,110,1,110", "2024-01-12 10:00:00,3,3,A1,,TQBR,SBER,SELL,110,1,110")]
+        public void ImportTakesAGoodFileAndRefusesABadRow(string kind, string table, string header, string good, string bad)
+        {
+            TestEnv.FreshDatabase();
+            var f = ShownMainForm();
+            Func<string, System.Collections.Generic.List<string>> import = row =>
+            {
+                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+                File.WriteAllLines(file, new[] { header, row });
+                ((OpenFileDialog)F(f, "OpenFileDialog")).FileName = file;
+                using (var d = TestEnv.AutoCloseDialogs())
+                {
+                    Click(f, kind + "ImportButton_Click");
+                    var worker = (BackgroundWorker)F(f, kind + "ImportBackgroundWorker");
+                    Pump(() => !worker.IsBusy && ((Control)F(f, "DataTabControl")).Enabled);
+                    return d.Shown;
+                }
+            };
+            import(good);
+            Assert.Equal("1", Q("SELECT COUNT(*) FROM " + table));
+            Assert.Contains(import(bad), s => s.Contains("Ошибка в строке 2"));
+            Assert.Equal("1", Q("SELECT COUNT(*) FROM " + table));
+            f.Close();
+        }
+    }
+}

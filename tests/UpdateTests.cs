@@ -1,0 +1,59 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using myTradesHistory.WebServices;
+using Xunit;
+
+namespace myTradesHistory.Tests
+{
+    [Collection("db")]
+    public class UpdateTests
+    {
+        [Theory]
+        [InlineData("1.2.4", true)]
+        [InlineData("1.2.3.4", false)]
+        [InlineData("1.1.9.9", false)]
+        [InlineData("новая", false)]
+        public void OnlyAParsedHigherVersionIsNewer(string answered, bool newer)
+        {
+            Assert.Equal(newer, new LastVersion(new CheckUpdateResponse { version = answered }).IsNewerThan(new Version(1, 2, 3, 4)));
+        }
+
+        [Fact]
+        public void CheckAgainstTheStandInRaisesNewVersionAvailableWithItsUrl()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string url = $"http://127.0.0.1:{port}/setup.exe";
+            Properties.Settings.Default["myTradesHistory_ru_sollanex_www_AuthService"] = $"http://127.0.0.1:{port}/AuthService.asmx";
+
+            LastVersion answer = null;
+            var raised = new ManualResetEventSlim();
+            EventHandler<NewVersionEventArgs> handler = (s, e) => { answer = e.VersionInfo; raised.Set(); };
+            Authorization.NewVersionAvailable += handler;
+            HttpListener server = UpdateServer.Server.Start("99.0", url, "описание", null);
+            try
+            {
+                // Started off the test's context, so the call completes on the thread pool.
+                Task.Run(() => Authorization.CheckUpdateAsync()).Wait();
+                Assert.True(raised.Wait(10000));
+                Assert.Equal(url, answer.url);
+
+                // With the server gone the failed call is dropped: no event, no exception.
+                server.Stop();
+                raised.Reset();
+                Task.Run(() => Authorization.CheckUpdateAsync()).Wait();
+                Assert.False(raised.Wait(2000));
+            }
+            finally
+            {
+                Authorization.NewVersionAvailable -= handler;
+                server.Close();
+            }
+        }
+    }
+}
