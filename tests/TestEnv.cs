@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,6 +34,35 @@ namespace myTradesHistory.Tests
         }
 
         /// <summary>
+        /// A private field of the program's object (a form's control, for example).
+        /// </summary>
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>
+        /// Runs the message loop until done() holds, 30 seconds at the most.
+        /// </summary>
+        public static void Pump(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        /// <summary>
+        /// The main window as the program starts it, shown and with its first data load finished.
+        /// </summary>
+        public static MainForm ShownMainForm()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var form = new MainForm();
+            form.Show();
+            Pump(() => Field<Control>(form, "DataTabControl").Enabled);
+            return form;
+        }
+
+        /// <summary>
         /// While the result is not disposed, every modal window that opens on this thread is
         /// answered with <paramref name="answer"/>; the texts of the message boxes are collected.
         /// </summary>
@@ -42,7 +74,7 @@ namespace myTradesHistory.Tests
         public sealed class DialogCloser : IDisposable
         {
             public readonly List<string> Shown = new List<string>();
-            private readonly Timer timer = new Timer { Interval = 50 };
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
             public DialogCloser(DialogResult answer)
             {
