@@ -108,7 +108,12 @@ namespace myTradesHistory
 
         public VisibleYAxis YAxis { get { return _YAxis; } set { Set(ref _YAxis, value); } }
 
+        /// <summary>
+        /// Worked out on every data load (ChartQuotesUpdateData), so not saved.
+        /// </summary>
+        [XmlIgnore]
         public DateTime periodStart { get; private set; } = DateTime.Today.AddDays(-30);
+        [XmlIgnore]
         public DateTime periodFinish { get; private set; } = DateTime.Today.AddDays(1);
 
         [XmlElement("BackColor")]

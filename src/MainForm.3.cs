@@ -17,7 +17,8 @@ namespace myTradesHistory
         /// </summary>
         private void dbPositionsBS_PositionChanged(object sender, EventArgs e)
         {
-            var deal = (dbDeal)dbPositionsBS.Current;
+            // Mono raises PositionChanged at position -1 while a new list is being bound, and Current throws there
+            var deal = dbPositionsBS.Position < 0 ? null : (dbDeal)dbPositionsBS.Current;
             if (deal != null)
                 dbPositionsTradesBS.DataSource = new PagedList<dbTrade>(Queries.GetTrades(deal.open_datetime, deal.close_datetime, deal.open_trade_num, deal.close_trade_num, deal.sec_code, deal.class_code, deal.account, deal.client_code));
             else //если удалили все позиции
@@ -29,7 +30,8 @@ namespace myTradesHistory
         /// </summary>
         private void dbDealsBS_PositionChanged(object sender, EventArgs e)
         {
-            var deal = (dbDeal)dbDealsBS.Current;
+            // Mono raises PositionChanged at position -1 while a new list is being bound, and Current throws there
+            var deal = dbDealsBS.Position < 0 ? null : (dbDeal)dbDealsBS.Current;
             if (deal != null)
                 dbDealsTradesBS.DataSource = new PagedList<dbTrade>(Queries.GetTrades(deal.open_datetime, deal.close_datetime, deal.open_trade_num, deal.close_trade_num, deal.sec_code, deal.class_code, deal.account, deal.client_code));
             else //если удалили все позиции
