@@ -183,6 +183,9 @@ namespace myTradesHistory
             {
                 tab.Show();
             }
+            // Mono keeps each page shown above visible over the others until it is selected and left once.
+            for (int i = DataTabControl.TabCount - 1; i >= 0; i--)
+                DataTabControl.SelectedIndex = i;
 
             PeriodStartCB.Checked = Properties.Settings.Default.filterPeriodStart;
             PeriodFinishCB.Checked = Properties.Settings.Default.filterPeriodFinish;

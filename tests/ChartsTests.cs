@@ -87,7 +87,7 @@ namespace myTradesHistory.Tests
         {
             TestEnv.FreshDatabase();
             SQLiteDatabase.ExecuteNonQuery(@"INSERT INTO money (datetime, account, all_assets, refill) VALUES
-                ('2024-01-09 23:59:59.000', 'A1', 1000, 1000), ('2024-01-10 23:59:59.000', 'A1', 1100, 0);
+                ('2024-01-09 23:59:59.000', 'C1', 1000, 1000), ('2024-01-10 23:59:59.000', 'C1', 1100, 0);
                 INSERT INTO trades (datetime, trade_num, order_num, account, client_code, class_code, sec_code, operation, price, qty, value, deleted) VALUES
                 ('2024-01-10 10:00:05.000', 1, 1, 'A1', 'C1', 'TQBR', 'SBER', 1, 101, 1, 1010, 0),
                 ('2024-01-10 10:30:00.000', 2, 2, 'A1', 'C1', 'TQBR', 'SBER', 1, 102, 1, 1020, 0),

@@ -1,5 +1,5 @@
 //------------------------------------------------------------------------------
-// Images of the program. Missing art: every picture is a blank placeholder
+// Images of the program. Missing art: every picture is a blank placeholder (a grey frame)
 // (src/Resources/blank.png, cover.png, loading_60x60.png).
 //------------------------------------------------------------------------------
 
