@@ -1,10 +1,8 @@
 using System;
 using System.Data.SQLite;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -29,10 +27,6 @@ namespace myTradesHistory.Tests
             }
         }
 
-        private static T Field<T>(MainForm form, string name)
-        {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
         [Fact]
         public void Candles_ComeOldestFirst_WithAndWithoutLimit()
@@ -101,17 +95,13 @@ namespace myTradesHistory.Tests
             using (var form = new MainForm())
             {
                 form.Show();
-                Chart quotes = Field<Chart>(form, "ChartQuotes");
-                var watch = Stopwatch.StartNew();
-                while (watch.ElapsedMilliseconds < 30000 && !(quotes.Series.FindByName("Sell_1") != null && Field<TabControl>(form, "DataTabControl").Enabled))
-                {
-                    Application.DoEvents();
-                }
+                Chart quotes = TestEnv.Field<Chart>(form, "ChartQuotes");
+                TestEnv.Pump(() => quotes.Series.FindByName("Sell_1") != null && TestEnv.Field<TabControl>(form, "DataTabControl").Enabled);
 
-                Assert.Equal(2, Field<Chart>(form, "ChartMoney").Series["all_assets"].Points.Count);
-                Assert.Equal(2, Field<Chart>(form, "ChartMoney").Series["deposit"].Points.Count);
-                Assert.NotEmpty(Field<Chart>(form, "ChartYield").Series.SelectMany(s => s.Points));
-                Assert.NotEmpty(Field<Chart>(form, "ChartDeals").Series.SelectMany(s => s.Points));
+                Assert.Equal(2, TestEnv.Field<Chart>(form, "ChartMoney").Series["all_assets"].Points.Count);
+                Assert.Equal(2, TestEnv.Field<Chart>(form, "ChartMoney").Series["deposit"].Points.Count);
+                Assert.NotEmpty(TestEnv.Field<Chart>(form, "ChartYield").Series.SelectMany(s => s.Points));
+                Assert.NotEmpty(TestEnv.Field<Chart>(form, "ChartDeals").Series.SelectMany(s => s.Points));
 
                 Assert.Equal(Enumerable.Range(9, 12), quotes.Series["Price"].Points.Select(p => DateTime.FromOADate(p.XValue).Hour));
                 Assert.Equal(12, quotes.Series["IND_1_WilliamsR"].Points.Count);
@@ -125,7 +115,7 @@ namespace myTradesHistory.Tests
 
                 using (TestEnv.AutoCloseDialogs())
                 {
-                    Field<ToolStripMenuItem>(form, "ChartQuotes_AddIndicator_ToolStripMenuItem").DropDownItems[1].PerformClick();
+                    TestEnv.Field<ToolStripMenuItem>(form, "ChartQuotes_AddIndicator_ToolStripMenuItem").DropDownItems[1].PerformClick();
                 }
                 Assert.Equal(12, quotes.Series["IND_2_VolatilityChaikins"].Points.Count);
                 Assert.NotEqual(-1, quotes.ChartAreas.IndexOf("Indicator_ChartArea_2"));
