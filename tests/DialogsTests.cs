@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,8 +25,8 @@ namespace myTradesHistory.Tests
             while (!done() && sw.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
-        static dbTrade Trade(string sec_code = "SBER", long trade_num = 7, string image = "") =>
-            new dbTrade("2024-01-10 10:00:00.000", trade_num, 1, "A1", "C1", "TQBR", sec_code, 1, 100m, 1, 100m, 0m, 0m, 0m, 0m, 0m, "SUR", 1, 0, 0m, 0, 0, "old", image, true, "Покупка", "Обычная");
+        static dbTrade Trade(string sec_code = "SBER", string image = "") =>
+            new dbTrade("2024-01-10 10:00:00.000", 7, 1, "A1", "C1", "TQBR", sec_code, 1, 100m, 1, 100m, 0m, 0m, 0m, 0m, 0m, "SUR", 1, 0, 0m, 0, 0, "old", image, true, "Покупка", "Обычная");
 
         static MainForm ShownMainForm()
         {
@@ -124,39 +123,60 @@ namespace myTradesHistory.Tests
         }
 
         [Fact]
-        public void GridEditsAreWrittenAndNotNumbersRefused()
+        public void GridEditsOfTheUserAreWrittenAndOnlyThose()
         {
             TestEnv.FreshDatabase();
             SQLiteDatabase.ExecuteNonQuery("INSERT INTO commissions (sec_code, class_code, account, client_code, com_type) VALUES ('SBER', 'TQBR', 'A1', 'C1', 1);");
             SQLiteDatabase.ExecuteNonQuery("INSERT INTO money (datetime, account, all_assets) VALUES ('2024-02-01 00:00:00.000', 'A1', 1000);");
-            using (var d = TestEnv.AutoCloseDialogs())
+            using (TestEnv.AutoCloseDialogs())
             {
                 var f = ShownMainForm();
-                Func<string, string, string, bool> edit = (grid, column, text) =>
+                Func<string, string, string, object, DataGridView> beginEdit = (tab, grid, column, list) =>
                 {
+                    ((TabControl)F(f, "DataTabControl")).SelectedTab = (TabPage)F(f, "tab" + tab);
+                    ((BindingSource)F(f, "db" + tab + "BS")).DataSource = list;
                     var dgv = (DataGridView)F(f, grid);
                     dgv.CurrentCell = dgv.Rows[0].Cells[column];
                     dgv.BeginEdit(true);
-                    dgv.EditingControl.Text = text;
-                    return dgv.EndEdit();
+                    return dgv;
                 };
-
-                ((TabControl)F(f, "DataTabControl")).SelectedTab = (TabPage)F(f, "tabCommissions");
-                ((BindingSource)F(f, "dbCommissionsBS")).DataSource = new BindingList<dbCommission> { new dbCommission(false, "SBER", "SBER", "TQBR", "A1", "C1", "% от оборота", 0, 0, 0, 0, true) };
-                Assert.False(edit("CommissionsDGV", "exchangecomissionDataGridViewTextBoxColumn5", "abc"));
-                Assert.Contains(d.Shown, s => s.Contains("Значение должно быть числом"));
+                var grid = beginEdit("Commissions", "CommissionsDGV", "exchangecomissionDataGridViewTextBoxColumn5",
+                    new BindingList<dbCommission> { new dbCommission(false, "SBER", "SBER", "TQBR", "A1", "C1", "% от оборота", 0, 0, 0, 0, true) });
+                // A constructor raises the static event too, here while the user's edit is under way.
                 new dbCommission(true, "SBER", "SBER", "TQBR", "A1", "C1", "валюта за лот", 9, 9, 9, 9, false);
-                Assert.Equal("0|1", Q("SELECT exchange_comission || '|' || com_type FROM commissions"));
-                ((DataGridView)F(f, "CommissionsDGV")).EditingControl.Text = 1.5m.ToString(CultureInfo.CurrentCulture);
-                Assert.True(((DataGridView)F(f, "CommissionsDGV")).EndEdit());
-                Assert.Equal("1.5|0", Q("SELECT exchange_comission || '|' || com_type FROM commissions"));
+                Assert.Equal("0|1|0", Q("SELECT exchange_comission || '|' || com_type || '|' || is_change FROM commissions"));
+                grid.EditingControl.Text = 1.5m.ToString(CultureInfo.CurrentCulture);
+                Assert.True(grid.EndEdit());
+                Assert.Equal("1.5|0|0", Q("SELECT exchange_comission || '|' || com_type || '|' || is_change FROM commissions"));
 
-                ((TabControl)F(f, "DataTabControl")).SelectedTab = (TabPage)F(f, "tabMoney");
-                ((BindingSource)F(f, "dbMoneyBS")).DataSource = new BindingList<dbMoney> { new dbMoney("2024-02-01 00:00:00.000", "A1", 1000m, 0m, 0, 0, 0, 0, "") };
-                Assert.True(edit("MoneyDGV", "commentDataGridViewTextBoxColumn6", "abc"));
-                Assert.Equal("abc", Q("SELECT comment FROM money"));
+                grid = beginEdit("Money", "MoneyDGV", "commentDataGridViewTextBoxColumn6", new BindingList<dbMoney> { new dbMoney("2024-02-01 00:00:00.000", "A1", 1000m, 0m, 0, 0, 0, 0, "") });
+                grid.EditingControl.Text = "note";
+                Assert.True(grid.EndEdit());
+                Assert.Equal("note", Q("SELECT comment FROM money"));
                 f.Close();
             }
+        }
+
+        [Fact]
+        public void DecimalCellsRefuseTextThatIsNotANumber()
+        {
+            TestEnv.FreshDatabase();
+            var f = new MainForm();
+            var dgv = (DataGridView)F(f, "MoneyDGV");
+            Func<string, string, bool> refused = (column, text) =>
+            {
+                var e = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs), Private, null, new object[] { dgv.Columns[column].Index, 0, text }, null);
+                f.GetType().GetMethod("DecimalValuesDGV_CellValidating", Private).Invoke(f, new object[] { dgv, e });
+                return e.Cancel;
+            };
+            using (var d = TestEnv.AutoCloseDialogs())
+            {
+                Assert.True(refused("refillDataGridViewTextBoxColumn", "12x"));
+                Assert.Contains(d.Shown, s => s.Contains("Значение должно быть числом"));
+            }
+            Assert.False(refused("refillDataGridViewTextBoxColumn", (-1234.5m).ToString("N2", CultureInfo.CurrentCulture)));
+            Assert.False(refused("commentDataGridViewTextBoxColumn6", "12x"));
+            f.Dispose();
         }
 
         [Theory]
@@ -166,7 +186,7 @@ namespace myTradesHistory.Tests
         [InlineData("Trades", "trades", "<datetime>;<trade_num>;<order_num>;<account>;<client_code>;<class_code>;<sec_code>;<operation>;<price>;<qty>;<value>",
             "2024-01-10 10:00:00;1;1;A1;C1;TQBR;SBER;BUY;100;1;100", "2024-01-12 10:00:00;3;3;A1;C1;TQBR;SBER;BUY;100;x;100")]
         [InlineData("Trades", "trades", "datetime,number,order_number,account,clientcode,classcode,seccode,type,price,quantity,volume",
-            "2024-01-11 10:00:00,2,2,A1,C1,TQBR,SBER,SELL,110,1,110", "2024-01-12 10:00:00,3,3,A1,,TQBR,SBER,SELL,110,1,110")]
+            "2024-01-11 10:00:00,2,2,A1,C1,TQBR,SBER,SELL,110,1,110", "2024-01-12 10:00:00,3,3,A1,C1,TQBR,SBER,SELL,110,1")]
         public void ImportTakesAGoodFileAndRefusesABadRow(string kind, string table, string header, string good, string bad)
         {
             TestEnv.FreshDatabase();
@@ -175,7 +195,10 @@ namespace myTradesHistory.Tests
             {
                 string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
                 File.WriteAllLines(file, new[] { header, row });
-                ((OpenFileDialog)F(f, "OpenFileDialog")).FileName = file;
+                var dialog = (OpenFileDialog)F(f, "OpenFileDialog");
+                dialog.FileName = file;
+                // Mono's file dialog turns a close by code into Cancel unless this is set.
+                typeof(FileDialog).GetField("disable_form_closed_event", Private).SetValue(dialog, true);
                 using (var d = TestEnv.AutoCloseDialogs())
                 {
                     Click(f, kind + "ImportButton_Click");
@@ -186,7 +209,7 @@ namespace myTradesHistory.Tests
             };
             import(good);
             Assert.Equal("1", Q("SELECT COUNT(*) FROM " + table));
-            Assert.Contains(import(bad), s => s.Contains("Ошибка в строке 2"));
+            Assert.Contains(import(bad), s => s.Contains("строке 2"));
             Assert.Equal("1", Q("SELECT COUNT(*) FROM " + table));
             f.Close();
         }

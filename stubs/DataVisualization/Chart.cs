@@ -50,11 +50,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return new HitTestResult();
         }
 
+        // In the order of ChartImageFormat
+        static readonly ImageFormat[] imageFormats = { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Bmp };
+
         public void SaveImage(string imageFileName, ChartImageFormat format)
         {
             using (Bitmap bitmap = ToBitmap())
             {
-                bitmap.Save(imageFileName, new[] { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Bmp }[(int)format]);
+                bitmap.Save(imageFileName, imageFormats[(int)format]);
             }
         }
 
@@ -62,7 +65,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             using (Bitmap bitmap = ToBitmap())
             {
-                bitmap.Save(imageStream, new[] { ImageFormat.Jpeg, ImageFormat.Png, ImageFormat.Bmp }[(int)format]);
+                bitmap.Save(imageStream, imageFormats[(int)format]);
             }
         }
 
