@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,27 +13,13 @@ namespace myTradesHistory.Tests
     public class DialogsTests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-        static object F(object o, string name) => o.GetType().GetField(name, Private).GetValue(o);
+        static object F(object o, string name) => TestEnv.Field<object>(o, name);
         static void Click(object o, string handler) => o.GetType().GetMethod(handler, Private).Invoke(o, new object[] { null, EventArgs.Empty });
         static string Q(string sql) => Convert.ToString(SQLiteDatabase.ExecuteScalar(sql), CultureInfo.InvariantCulture);
 
-        static void Pump(Func<bool> done)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!done() && sw.Elapsed.TotalSeconds < 30) { Application.DoEvents(); Thread.Sleep(10); }
-        }
 
         static dbTrade Trade(string sec_code = "SBER", string image = "") =>
             new dbTrade("2024-01-10 10:00:00.000", 7, 1, "A1", "C1", "TQBR", sec_code, 1, 100m, 1, 100m, 0m, 0m, 0m, 0m, 0m, "SUR", 1, 0, 0m, 0, 0, "old", image, true, "Покупка", "Обычная");
-
-        static MainForm ShownMainForm()
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var f = new MainForm();
-            f.Show();
-            Pump(() => ((Control)F(f, "DataTabControl")).Enabled);
-            return f;
-        }
 
         [Fact]
         public void TradeDialogWritesAValidTradeAndKeepsARefusedOneOpen()
@@ -130,7 +114,7 @@ namespace myTradesHistory.Tests
             SQLiteDatabase.ExecuteNonQuery("INSERT INTO money (datetime, account, all_assets) VALUES ('2024-02-01 00:00:00.000', 'A1', 1000);");
             using (TestEnv.AutoCloseDialogs())
             {
-                var f = ShownMainForm();
+                var f = TestEnv.ShownMainForm();
                 Func<string, string, string, object, DataGridView> beginEdit = (tab, grid, column, list) =>
                 {
                     ((TabControl)F(f, "DataTabControl")).SelectedTab = (TabPage)F(f, "tab" + tab);
@@ -190,7 +174,7 @@ namespace myTradesHistory.Tests
         public void ImportTakesAGoodFileAndRefusesABadRow(string kind, string table, string header, string good, string bad)
         {
             TestEnv.FreshDatabase();
-            var f = ShownMainForm();
+            var f = TestEnv.ShownMainForm();
             Func<string, System.Collections.Generic.List<string>> import = row =>
             {
                 string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
@@ -203,7 +187,7 @@ namespace myTradesHistory.Tests
                 {
                     Click(f, kind + "ImportButton_Click");
                     var worker = (BackgroundWorker)F(f, kind + "ImportBackgroundWorker");
-                    Pump(() => !worker.IsBusy && ((Control)F(f, "DataTabControl")).Enabled);
+                    TestEnv.Pump(() => !worker.IsBusy && ((Control)F(f, "DataTabControl")).Enabled);
                     return d.Shown;
                 }
             };
