@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace myTradesHistory
@@ -91,328 +92,43 @@ namespace myTradesHistory
             return list.CurrentPageNumber;
         }
 
-        /// <summary>
-        /// Opens the first page of the table behind the clicked button and updates its
-        /// "current/total" label, in the same way as EndPageToolStripButton_Click.
-        /// </summary>
         private void StartPageToolStripButton_Click(object sender, EventArgs e)
         {
-            switch (((ToolStripButton)sender).Name)
-            {
-                case "PositionsStartPageToolStripButton":
-                    if (this.dbPositionsBS.DataSource is PagedList<dbDeal>)
-                    {
-                        PagedList<dbDeal> list = this.dbPositionsBS.DataSource as PagedList<dbDeal>;
-                        list.CurrentPageNumber = 1;
-                        this.PositionsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "DealsStartPageToolStripButton":
-                    if (this.dbDealsBS.DataSource is PagedList<dbDeal>)
-                    {
-                        PagedList<dbDeal> list = this.dbDealsBS.DataSource as PagedList<dbDeal>;
-                        list.CurrentPageNumber = 1;
-                        this.DealsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "TradesStartPageToolStripButton":
-                    if (this.dbTradesBS.DataSource is PagedList<dbTrade>)
-                    {
-                        PagedList<dbTrade> list = this.dbTradesBS.DataSource as PagedList<dbTrade>;
-                        list.CurrentPageNumber = 1;
-                        this.TradesPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastTradesPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "CommissionsStartPageToolStripButton":
-                    if (this.dbCommissionsBS.DataSource is PagedList<dbCommission>)
-                    {
-                        PagedList<dbCommission> list = this.dbCommissionsBS.DataSource as PagedList<dbCommission>;
-                        list.CurrentPageNumber = 1;
-                        this.CommissionsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "PaymentsStartPageToolStripButton":
-                    if (this.dbPaymentsBS.DataSource is PagedList<dbPayment>)
-                    {
-                        PagedList<dbPayment> list = this.dbPaymentsBS.DataSource as PagedList<dbPayment>;
-                        list.CurrentPageNumber = 1;
-                        this.PaymentsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastPaymentsPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "SecuritiesStartPageToolStripButton":
-                    if (this.dbSecuritiesBS.DataSource is PagedList<dbSecurity>)
-                    {
-                        PagedList<dbSecurity> list = this.dbSecuritiesBS.DataSource as PagedList<dbSecurity>;
-                        list.CurrentPageNumber = 1;
-                        this.SecuritiesPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastSecuritiesPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "MoneyStartPageToolStripButton":
-                    if (this.dbMoneyBS.DataSource is PagedList<dbMoney>)
-                    {
-                        PagedList<dbMoney> list = this.dbMoneyBS.DataSource as PagedList<dbMoney>;
-                        list.CurrentPageNumber = 1;
-                        this.MoneyPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "ResultsStartPageToolStripButton":
-                    if (ResAccountsRadioButton.Checked)
-                    {
-                        if (this.dbResAccountsBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResAccountsBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResSecuritiesRadioButton.Checked)
-                    {
-                        if (this.dbResSecuritiesBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResSecuritiesBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResDaysRadioButton.Checked)
-                    {
-                        if (this.dbResDaysBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResDaysBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResMonthsRadioButton.Checked)
-                    {
-                        if (this.dbResMonthsBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResMonthsBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    break;
-            }
+            OpenPage((ToolStripButton)sender, page => 1);
         }
 
-        /// <summary>
-        /// Steps one page back; on the first page the list keeps page 1, since PagedList clamps
-        /// the number.
-        /// </summary>
         private void PreviousPageToolStripButton_Click(object sender, EventArgs e)
         {
-            switch (((ToolStripButton)sender).Name)
-            {
-                case "PositionsPreviousPageToolStripButton":
-                    if (this.dbPositionsBS.DataSource is PagedList<dbDeal>)
-                    {
-                        PagedList<dbDeal> list = this.dbPositionsBS.DataSource as PagedList<dbDeal>;
-                        list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                        this.PositionsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "DealsPreviousPageToolStripButton":
-                    if (this.dbDealsBS.DataSource is PagedList<dbDeal>)
-                    {
-                        PagedList<dbDeal> list = this.dbDealsBS.DataSource as PagedList<dbDeal>;
-                        list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                        this.DealsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "TradesPreviousPageToolStripButton":
-                    if (this.dbTradesBS.DataSource is PagedList<dbTrade>)
-                    {
-                        PagedList<dbTrade> list = this.dbTradesBS.DataSource as PagedList<dbTrade>;
-                        list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                        this.TradesPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastTradesPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "CommissionsPreviousPageToolStripButton":
-                    if (this.dbCommissionsBS.DataSource is PagedList<dbCommission>)
-                    {
-                        PagedList<dbCommission> list = this.dbCommissionsBS.DataSource as PagedList<dbCommission>;
-                        list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                        this.CommissionsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "PaymentsPreviousPageToolStripButton":
-                    if (this.dbPaymentsBS.DataSource is PagedList<dbPayment>)
-                    {
-                        PagedList<dbPayment> list = this.dbPaymentsBS.DataSource as PagedList<dbPayment>;
-                        list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                        this.PaymentsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastPaymentsPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "SecuritiesPreviousPageToolStripButton":
-                    if (this.dbSecuritiesBS.DataSource is PagedList<dbSecurity>)
-                    {
-                        PagedList<dbSecurity> list = this.dbSecuritiesBS.DataSource as PagedList<dbSecurity>;
-                        list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                        this.SecuritiesPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastSecuritiesPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "MoneyPreviousPageToolStripButton":
-                    if (this.dbMoneyBS.DataSource is PagedList<dbMoney>)
-                    {
-                        PagedList<dbMoney> list = this.dbMoneyBS.DataSource as PagedList<dbMoney>;
-                        list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                        this.MoneyPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "ResultsPreviousPageToolStripButton":
-                    if (ResAccountsRadioButton.Checked)
-                    {
-                        if (this.dbResAccountsBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResAccountsBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResSecuritiesRadioButton.Checked)
-                    {
-                        if (this.dbResSecuritiesBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResSecuritiesBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResDaysRadioButton.Checked)
-                    {
-                        if (this.dbResDaysBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResDaysBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResMonthsRadioButton.Checked)
-                    {
-                        if (this.dbResMonthsBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResMonthsBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber - 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    break;
-            }
+            OpenPage((ToolStripButton)sender, page => page - 1);
+        }
+
+        private void NextPageToolStripButton_Click(object sender, EventArgs e)
+        {
+            OpenPage((ToolStripButton)sender, page => page + 1);
         }
 
         /// <summary>
-        /// Steps one page forward; on the last page the number is clamped to TotalPages, so the
-        /// page stays as it is.
+        /// Opens the page that pageOf gives for the current one in the table behind the clicked
+        /// button and updates its "current/total" label, as EndPageToolStripButton_Click does; the
+        /// results buttons serve the checked view. PagedList keeps the number within its pages,
+        /// and the button does nothing before data is loaded.
         /// </summary>
-        private void NextPageToolStripButton_Click(object sender, EventArgs e)
+        private void OpenPage(ToolStripButton button, Func<int, int> pageOf)
         {
-            switch (((ToolStripButton)sender).Name)
-            {
-                case "PositionsNextPageToolStripButton":
-                    if (this.dbPositionsBS.DataSource is PagedList<dbDeal>)
-                    {
-                        PagedList<dbDeal> list = this.dbPositionsBS.DataSource as PagedList<dbDeal>;
-                        list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                        this.PositionsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "DealsNextPageToolStripButton":
-                    if (this.dbDealsBS.DataSource is PagedList<dbDeal>)
-                    {
-                        PagedList<dbDeal> list = this.dbDealsBS.DataSource as PagedList<dbDeal>;
-                        list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                        this.DealsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "TradesNextPageToolStripButton":
-                    if (this.dbTradesBS.DataSource is PagedList<dbTrade>)
-                    {
-                        PagedList<dbTrade> list = this.dbTradesBS.DataSource as PagedList<dbTrade>;
-                        list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                        this.TradesPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastTradesPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "CommissionsNextPageToolStripButton":
-                    if (this.dbCommissionsBS.DataSource is PagedList<dbCommission>)
-                    {
-                        PagedList<dbCommission> list = this.dbCommissionsBS.DataSource as PagedList<dbCommission>;
-                        list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                        this.CommissionsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "PaymentsNextPageToolStripButton":
-                    if (this.dbPaymentsBS.DataSource is PagedList<dbPayment>)
-                    {
-                        PagedList<dbPayment> list = this.dbPaymentsBS.DataSource as PagedList<dbPayment>;
-                        list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                        this.PaymentsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastPaymentsPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "SecuritiesNextPageToolStripButton":
-                    if (this.dbSecuritiesBS.DataSource is PagedList<dbSecurity>)
-                    {
-                        PagedList<dbSecurity> list = this.dbSecuritiesBS.DataSource as PagedList<dbSecurity>;
-                        list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                        this.SecuritiesPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        lastSecuritiesPageNumber = list.CurrentPageNumber;
-                    }
-                    break;
-                case "MoneyNextPageToolStripButton":
-                    if (this.dbMoneyBS.DataSource is PagedList<dbMoney>)
-                    {
-                        PagedList<dbMoney> list = this.dbMoneyBS.DataSource as PagedList<dbMoney>;
-                        list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                        this.MoneyPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                    }
-                    break;
-                case "ResultsNextPageToolStripButton":
-                    if (ResAccountsRadioButton.Checked)
-                    {
-                        if (this.dbResAccountsBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResAccountsBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResSecuritiesRadioButton.Checked)
-                    {
-                        if (this.dbResSecuritiesBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResSecuritiesBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResDaysRadioButton.Checked)
-                    {
-                        if (this.dbResDaysBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResDaysBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    else if (ResMonthsRadioButton.Checked)
-                    {
-                        if (this.dbResMonthsBS.DataSource is PagedList<dbResult>)
-                        {
-                            PagedList<dbResult> list = this.dbResMonthsBS.DataSource as PagedList<dbResult>;
-                            list.CurrentPageNumber = list.CurrentPageNumber + 1;
-                            this.ResultsPageNavigatorToolStripLabel.Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
-                        }
-                    }
-                    break;
-            }
+            string tab = new[] { "Positions", "Deals", "Trades", "Commissions", "Payments", "Securities", "Money", "Results" }.First(button.Name.StartsWith);
+            BindingSource bindingSource = tab == "Positions" ? dbPositionsBS : tab == "Deals" ? dbDealsBS : tab == "Trades" ? dbTradesBS
+                : tab == "Commissions" ? dbCommissionsBS : tab == "Payments" ? dbPaymentsBS : tab == "Securities" ? dbSecuritiesBS : tab == "Money" ? dbMoneyBS
+                : ResAccountsRadioButton.Checked ? dbResAccountsBS : ResSecuritiesRadioButton.Checked ? dbResSecuritiesBS
+                : ResDaysRadioButton.Checked ? dbResDaysBS : dbResMonthsBS;
+            IPagedList list = bindingSource.DataSource as IPagedList;
+            if (list == null) return;
+
+            list.CurrentPageNumber = pageOf(list.CurrentPageNumber);
+            button.Owner.Items[tab + "PageNavigatorToolStripLabel"].Text = String.Format("{0}/{1}", list.CurrentPageNumber, list.TotalPages);
+            // Trades, payments and securities also remember the page number.
+            if (tab == "Trades") lastTradesPageNumber = list.CurrentPageNumber;
+            if (tab == "Payments") lastPaymentsPageNumber = list.CurrentPageNumber;
+            if (tab == "Securities") lastSecuritiesPageNumber = list.CurrentPageNumber;
         }
         #endregion
 

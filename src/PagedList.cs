@@ -6,12 +6,21 @@ using System.Linq;
 namespace myTradesHistory
 {
     /// <summary>
+    /// Номер страницы и число страниц постраничного списка любого типа
+    /// </summary>
+    public interface IPagedList
+    {
+        int CurrentPageNumber { get; set; }
+        int TotalPages { get; }
+    }
+
+    /// <summary>
     /// Постраничный список для BindingSource. Сам список содержит только текущую страницу,
     /// BaseList - все записи. При смене страницы список перезаполняется и сообщает об этом
     /// своему BindingSource (ListChanged с Reset), поэтому кнопкам страниц достаточно задать
     /// CurrentPageNumber.
     /// </summary>
-    public class PagedList<T> : BindingList<T>
+    public class PagedList<T> : BindingList<T>, IPagedList
     {
         private readonly int pageSize;
         private int currentPageNumber;

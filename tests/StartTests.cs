@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -35,6 +36,31 @@ namespace myTradesHistory.Tests
                 Assert.Equal("20", TestEnv.Field<ToolStripComboBox>(form, "TradesPageSizeComboBox").SelectedItem);
                 Assert.True(TestEnv.Field<ToolStripRadioButton>(form, "Charts_Deals_ToolStripRadioButton").Checked);
                 Assert.False(TestEnv.Field<ToolStripRadioButton>(form, "Charts_Money_ToolStripRadioButton").Checked);
+                form.Close();
+            }
+        }
+
+
+        [Fact]
+        public void PageButtonsMoveThroughTheTradesPages()
+        {
+            TestEnv.FreshDatabase();
+            for (int i = 1; i <= 25; i++)
+                SQLiteDatabase.ExecuteNonQuery($"INSERT INTO trades (datetime, trade_num, order_num, account, client_code, class_code, sec_code, operation, price, qty, value) VALUES ('2024-01-10 10:{i:00}:00.000', {i}, {i}, 'A1', 'C1', 'TQBR', 'SBER', 1, 100, 1, 100);");
+            using (TestEnv.AutoCloseDialogs())
+            {
+                var form = TestEnv.ShownMainForm();
+                TestEnv.Field<ToolStripComboBox>(form, "TradesPageSizeComboBox").SelectedItem = "10";
+                var label = TestEnv.Field<ToolStripLabel>(form, "TradesPageNavigatorToolStripLabel");
+                Assert.Equal("3/3", label.Text);
+                var pages = new List<string>();
+                foreach (var button in new[] { "Start", "Next", "Next", "Next", "Previous", "Start", "Previous" })
+                {
+                    TestEnv.Field<ToolStripButton>(form, "Trades" + button + "PageToolStripButton").PerformClick();
+                    pages.Add(label.Text);
+                }
+                Assert.Equal(new[] { "1/3", "2/3", "3/3", "3/3", "2/3", "1/3", "1/3" }, pages);
+                Assert.Equal(10, TestEnv.Field<DataGridView>(form, "TradesDGV").Rows.Count);
                 form.Close();
             }
         }
