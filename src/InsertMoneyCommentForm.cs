@@ -1,28 +1,25 @@
-using System;
 using System.Data.SQLite;
-using System.Windows.Forms;
 
 namespace myTradesHistory
 {
-    public partial class InsertMoneyCommentForm : Form
+    /// <summary>
+    /// The comment dialog of the trades for a money record: only the row it writes differs.
+    /// </summary>
+    public class InsertMoneyCommentForm : InsertTradeCommentForm
     {
         private dbMoney Money;
 
-        public InsertMoneyCommentForm(dbMoney Money)
+        public InsertMoneyCommentForm(dbMoney Money) : base(Money.comment)
         {
-            InitializeComponent();
             this.Money = Money;
-            // The caller reads Tag after every exit, Cancel included, so it holds the stored
-            // comment until a save replaces it.
-            this.Tag = Money.comment;
-            this.InsertMoneyCommentTextBox.Text = Money.comment;
         }
 
-        private void InsertMoneyCommentButton_Click(object sender, EventArgs e)
+        /// <summary>
+        /// One record per account and day, so the row is found by the calendar day and the
+        /// account, as the delete does.
+        /// </summary>
+        protected override void SaveComment(string comment)
         {
-            string comment = this.InsertMoneyCommentTextBox.Text;
-            // One record per account and day, so the row is found by the calendar day and the
-            // account, as the delete does.
             using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
             using (SQLiteCommand command = new SQLiteCommand("UPDATE money SET comment = @comment WHERE Date(datetime) = Date(@datetime) AND account = @account;", connection))
             {
@@ -32,15 +29,6 @@ namespace myTradesHistory
                 connection.Open();
                 command.ExecuteNonQuery();
             }
-            this.Tag = comment;
-            this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void CancelMoneyCommentButton_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
         }
     }
 }

@@ -8,21 +8,26 @@ namespace myTradesHistory
     {
         private dbTrade Trade;
 
-        public InsertTradeCommentForm(dbTrade Trade)
+        public InsertTradeCommentForm(dbTrade Trade) : this(Trade.comment)
         {
-            InitializeComponent();
             this.Trade = Trade;
-            // The caller reads Tag after every exit, Cancel included, so it holds the stored
-            // comment until a save replaces it.
-            this.Tag = Trade.comment;
-            this.InsertTradeCommentTextBox.Text = Trade.comment;
         }
 
-        private void InsertTradeCommentButton_Click(object sender, EventArgs e)
+        protected InsertTradeCommentForm(string comment)
         {
-            string comment = this.InsertTradeCommentTextBox.Text;
-            // The row is found the same way as the screenshot form finds it: the time compared
-            // through Datetime() and the trade number.
+            InitializeComponent();
+            // The caller reads Tag after every exit, Cancel included, so it holds the stored
+            // comment until a save replaces it.
+            this.Tag = comment;
+            this.InsertTradeCommentTextBox.Text = comment;
+        }
+
+        /// <summary>
+        /// The row is found the same way as the screenshot form finds it: the time compared
+        /// through Datetime() and the trade number.
+        /// </summary>
+        protected virtual void SaveComment(string comment)
+        {
             using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
             using (SQLiteCommand command = new SQLiteCommand("UPDATE trades SET comment = @comment WHERE Datetime(datetime) = Datetime(@datetime) AND trade_num = @trade_num;", connection))
             {
@@ -32,6 +37,12 @@ namespace myTradesHistory
                 connection.Open();
                 command.ExecuteNonQuery();
             }
+        }
+
+        private void InsertTradeCommentButton_Click(object sender, EventArgs e)
+        {
+            string comment = this.InsertTradeCommentTextBox.Text;
+            SaveComment(comment);
             this.Tag = comment;
             this.DialogResult = DialogResult.OK;
             this.Close();

@@ -14,7 +14,7 @@ namespace myTradesHistory.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static object F(object o, string name) => TestEnv.Field<object>(o, name);
-        static void Click(object o, string handler) => o.GetType().GetMethod(handler, Private).Invoke(o, new object[] { null, EventArgs.Empty });
+        static void Click(object o, string handler) => (o.GetType().GetMethod(handler, Private) ?? o.GetType().BaseType.GetMethod(handler, Private)).Invoke(o, new object[] { null, EventArgs.Empty });
         static string Q(string sql) => Convert.ToString(SQLiteDatabase.ExecuteScalar(sql), CultureInfo.InvariantCulture);
 
 
@@ -59,6 +59,12 @@ namespace myTradesHistory.Tests
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal("new", form.Tag);
             Assert.Equal("new", Q("SELECT comment FROM trades WHERE trade_num = 7"));
+
+            SQLiteDatabase.ExecuteNonQuery("INSERT INTO money (datetime, account, all_assets, refill, comment) VALUES ('2024-02-01 23:59:59.000', 'A1', 1000, 0, 'old');");
+            form = new InsertMoneyCommentForm(new dbMoney("2024-02-01 00:00:00.000", "A1", 1000m, 0m, 0, 0, 0, 0, "old"));
+            ((TextBox)F(form, "InsertTradeCommentTextBox")).Text = "day";
+            Click(form, "InsertTradeCommentButton_Click");
+            Assert.Equal("day", Q("SELECT comment FROM money WHERE account = 'A1'"));
         }
 
         [Fact]

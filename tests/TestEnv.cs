@@ -34,11 +34,13 @@ namespace myTradesHistory.Tests
         }
 
         /// <summary>
-        /// A private field of the program's object (a form's control, for example).
+        /// A private field of the program's object or of its base class (a form's control, for example).
         /// </summary>
         public static T Field<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            Type type = o.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null) type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         /// <summary>
