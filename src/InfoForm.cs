@@ -88,7 +88,8 @@ namespace myTradesHistory
 		/// <param name="e"></param>
 		private void WebLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://www.sollanex.ru");
+			// Mono opens no address by itself; xdg-open hands it to the browser there.
+			System.Diagnostics.Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new System.Diagnostics.ProcessStartInfo("xdg-open", "http://www.sollanex.ru") : new System.Diagnostics.ProcessStartInfo("http://www.sollanex.ru"));
 		}
 		#endregion
 		#region private string ReadLicence()
