@@ -1,5 +1,3 @@
-using System.Data.SQLite;
-
 namespace myTradesHistory
 {
     /// <summary>
@@ -20,15 +18,7 @@ namespace myTradesHistory
         /// </summary>
         protected override void SaveComment(string comment)
         {
-            using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
-            using (SQLiteCommand command = new SQLiteCommand("UPDATE money SET comment = @comment WHERE Date(datetime) = Date(@datetime) AND account = @account;", connection))
-            {
-                command.Parameters.AddWithValue("@comment", comment);
-                command.Parameters.AddWithValue("@datetime", this.Money.datetime);
-                command.Parameters.AddWithValue("@account", this.Money.account);
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
+            SQLiteDatabase.ExecuteNonQuery("UPDATE money SET comment = @p0 WHERE Date(datetime) = Date(@p1) AND account = @p2;", new[] { comment, this.Money.datetime, this.Money.account });
         }
     }
 }

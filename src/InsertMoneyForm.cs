@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -69,23 +68,14 @@ namespace myTradesHistory
 
             // There is one record per account and day: a new one is inserted only when that day
             // has none yet for the account, as the money import does.
-            string sql = Edit
-                ? "UPDATE money SET all_assets = @all_assets, refill = @refill, comment = @comment WHERE Date(datetime) = Date(@datetime) AND account = @account;"
-                : "INSERT INTO money (datetime, account, all_assets, refill, comment) SELECT @datetime, @account, @all_assets, @refill, @comment "
-                    + "WHERE NOT EXISTS (SELECT 1 FROM money WHERE Date(datetime) = Date(@datetime) AND account = @account LIMIT 1);";
-            int affected;
-            using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
-            using (SQLiteCommand command = new SQLiteCommand(sql, connection))
-            {
-                command.Parameters.AddWithValue("@datetime", InsertMoneyDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000"));
-                command.Parameters.AddWithValue("@account", Money.account);
-                command.Parameters.AddWithValue("@all_assets", Money.all_assets);
-                command.Parameters.AddWithValue("@refill", Money.refill);
-                command.Parameters.AddWithValue("@comment", Money.comment);
-                connection.Open();
-                affected = command.ExecuteNonQuery();
-            }
-
+            int affected = Edit
+                ? UpdateMoney(Money)
+                : SQLiteDatabase.ExecuteNonQuery("INSERT INTO money (datetime, account, all_assets, refill, comment) SELECT @p0, @p1, @p2, @p3, @p4 "
+                    + "WHERE NOT EXISTS (SELECT 1 FROM money WHERE Date(datetime) = Date(@p0) AND account = @p1 LIMIT 1);",
+                    new[] { InsertMoneyDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000"), Money.account, Money.all_assets.ToString(CultureInfo.InvariantCulture), Money.refill.ToString(CultureInfo.InvariantCulture), Money.comment });
+            // -1: the query failed and its error has been shown.
+            if (affected == -1)
+                return;
             if (!Edit && affected == 0)
             {
                 MessageBox.Show(this, "В базе данных уже есть запись по этому счету за указанную дату", "Ошибка сохранения капитала", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -96,6 +86,16 @@ namespace myTradesHistory
             // one.
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        /// <summary>
+        /// Writes the values of a money record. There is one record per account and day, so the row
+        /// is found by the calendar day and the account; the grid edit writes through here too.
+        /// </summary>
+        internal static int UpdateMoney(dbMoney money)
+        {
+            return SQLiteDatabase.ExecuteNonQuery("UPDATE money SET all_assets = @p0, refill = @p1, comment = @p2 WHERE Date(datetime) = Date(@p3) AND account = @p4;",
+                new[] { money.all_assets.ToString(CultureInfo.InvariantCulture), money.refill.ToString(CultureInfo.InvariantCulture), money.comment, money.datetime, money.account });
         }
     }
 }

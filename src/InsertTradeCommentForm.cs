@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.Windows.Forms;
 
 namespace myTradesHistory
@@ -28,15 +27,7 @@ namespace myTradesHistory
         /// </summary>
         protected virtual void SaveComment(string comment)
         {
-            using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
-            using (SQLiteCommand command = new SQLiteCommand("UPDATE trades SET comment = @comment WHERE Datetime(datetime) = Datetime(@datetime) AND trade_num = @trade_num;", connection))
-            {
-                command.Parameters.AddWithValue("@comment", comment);
-                command.Parameters.AddWithValue("@datetime", this.Trade.datetime);
-                command.Parameters.AddWithValue("@trade_num", this.Trade.trade_num);
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
+            SQLiteDatabase.ExecuteNonQuery("UPDATE trades SET comment = @p0 WHERE Datetime(datetime) = Datetime(@p1) AND trade_num = @p2;", new[] { comment, this.Trade.datetime, this.Trade.trade_num.ToString() });
         }
 
         private void InsertTradeCommentButton_Click(object sender, EventArgs e)

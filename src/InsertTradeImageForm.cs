@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Diagnostics;
-using System.Data.SQLite;
 
 namespace myTradesHistory
 {
@@ -137,14 +136,7 @@ namespace myTradesHistory
 						GC.Collect();
 						File.Delete(FilePath);
 						this.Trade.image = string.Empty;
-						using (SQLiteConnection connection = new SQLiteConnection(Program.connectionString))
-						using (SQLiteCommand command = new SQLiteCommand("UPDATE trades SET image = '' WHERE Datetime(datetime) = Datetime(@datetime) AND trade_num = @trade_num;", connection))
-						{
-							command.Parameters.AddWithValue("@datetime", this.Trade.datetime);
-							command.Parameters.AddWithValue("@trade_num", this.Trade.trade_num);
-							connection.Open();
-							command.ExecuteNonQuery();
-						}
+						SQLiteDatabase.ExecuteNonQuery("UPDATE trades SET image = '' WHERE Datetime(datetime) = Datetime(@p0) AND trade_num = @p1;", new[] { this.Trade.datetime, this.Trade.trade_num.ToString() });
 						this.DialogResult = DialogResult.OK;
 						this.Tag = string.Empty;
 					}

@@ -1,7 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.SQLite;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -37,22 +36,13 @@ namespace myTradesHistory
             // The type text decides both the stored type and the in-memory flag the fee
             // recalculation reads.
             commission.isPerc = commission.com_type == "% от оборота";
-            ExecuteWithParameters(@"UPDATE commissions SET is_change = @is_change, com_type = @com_type, clearing_comission = @clearing_comission,
-                tech_center_comission = @tech_center_comission, exchange_comission = @exchange_comission, broker_comission = @broker_comission
-                WHERE sec_code = @sec_code AND class_code = @class_code AND account = @account AND client_code = @client_code;",
-                new Dictionary<string, object>
-                {
-                    { "is_change", commission.is_change ? 1 : 0 },
-                    { "com_type", commission.isPerc ? 0 : 1 },
-                    { "clearing_comission", commission.clearing_comission },
-                    { "tech_center_comission", commission.tech_center_comission },
-                    { "exchange_comission", commission.exchange_comission },
-                    { "broker_comission", commission.broker_comission },
-                    { "sec_code", commission.sec_code },
-                    { "class_code", commission.class_code },
-                    { "account", commission.account },
-                    { "client_code", commission.client_code }
-                });
+            SQLiteDatabase.ExecuteNonQuery(@"UPDATE commissions SET is_change = @p0, com_type = @p1, clearing_comission = @p2,
+                tech_center_comission = @p3, exchange_comission = @p4, broker_comission = @p5
+                WHERE sec_code = @p6 AND class_code = @p7 AND account = @p8 AND client_code = @p9;",
+                new[] { commission.is_change ? "1" : "0", commission.isPerc ? "0" : "1",
+                    commission.clearing_comission.ToString(CultureInfo.InvariantCulture), commission.tech_center_comission.ToString(CultureInfo.InvariantCulture),
+                    commission.exchange_comission.ToString(CultureInfo.InvariantCulture), commission.broker_comission.ToString(CultureInfo.InvariantCulture),
+                    commission.sec_code, commission.class_code, commission.account, commission.client_code });
         }
 
         /// <summary>
@@ -65,18 +55,7 @@ namespace myTradesHistory
                 return;
             isMoneyCellBeginEdit = false;
 
-            dbMoney money = (dbMoney)sender;
-            // One record per account and day, so the row is found by the calendar day, as the
-            // delete does.
-            ExecuteWithParameters("UPDATE money SET all_assets = @all_assets, refill = @refill, comment = @comment WHERE Date(datetime) = Date(@datetime) AND account = @account;",
-                new Dictionary<string, object>
-                {
-                    { "all_assets", money.all_assets },
-                    { "refill", money.refill },
-                    { "comment", money.comment },
-                    { "datetime", money.datetime },
-                    { "account", money.account }
-                });
+            InsertMoneyForm.UpdateMoney((dbMoney)sender);
             Invoke(new Action(CalcMoney));
         }
 
@@ -93,18 +72,6 @@ namespace myTradesHistory
             {
                 MessageBox.Show(this, "Значение должно быть числом", "Ошибка ввода", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 e.Cancel = true;
-            }
-        }
-
-        private static void ExecuteWithParameters(string sql, Dictionary<string, object> values)
-        {
-            using (var connection = new SQLiteConnection(Program.connectionString))
-            using (var command = new SQLiteCommand(sql, connection))
-            {
-                foreach (var value in values)
-                    command.Parameters.AddWithValue("@" + value.Key, value.Value);
-                connection.Open();
-                command.ExecuteNonQuery();
             }
         }
     }

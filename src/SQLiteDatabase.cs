@@ -491,7 +491,7 @@ namespace myTradesHistory {
             return result;
         }
 
-        private static int ExecuteNonQuery(string sql, IList<string> values) {
+        public static int ExecuteNonQuery(string sql, IList<string> values) {
             int result = 0;
             using (SQLiteConnection conn = new SQLiteConnection(connectionString)) {
                 try {
