@@ -100,7 +100,18 @@ namespace myTradesHistory {
         private static void Rebuild(SQLiteConnection conn, string datetime, string sec_code, string class_code, string account, string client_code) {
             // Whole seconds are compared, as the trade edit form matches its trade (InsertTradeForm), so
             // the trade's number is not needed: a deal closed in the same second is rebuilt as well.
-            using (var command = Command(conn, "DELETE FROM deals WHERE " + group + " AND (qty <> 0 OR Datetime(close_datetime) >= Datetime(@datetime));", sec_code, class_code, account, client_code)) {
+            const string rebuilt = " AND (qty <> 0 OR Datetime(close_datetime) >= Datetime(@datetime))";
+            // A trade that reverses the position closes one deal and opens the next: when the next is
+            // rebuilt, so is the one it closed, and so back along such trades, or the lots it opened are lost.
+            while ( true ) {
+                using (var command = Command(conn, "SELECT MIN(open_datetime) FROM deals WHERE " + group + rebuilt + " AND Datetime(open_datetime) < Datetime(@datetime);", sec_code, class_code, account, client_code)) {
+                    command.Parameters.AddWithValue("@datetime", datetime);
+                    if ( !(command.ExecuteScalar() is string first) )
+                        break;
+                    datetime = first;
+                }
+            }
+            using (var command = Command(conn, "DELETE FROM deals WHERE " + group + rebuilt + ";", sec_code, class_code, account, client_code)) {
                 command.Parameters.AddWithValue("@datetime", datetime);
                 command.ExecuteNonQuery();
             }

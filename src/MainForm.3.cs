@@ -54,13 +54,23 @@ namespace myTradesHistory
                 PeriodStartCB.Checked = true;
             if (!PeriodFinishCB.Checked)
                 PeriodFinishCB.Checked = true;
-            // Start is set before finish. If the old finish is earlier than today,
-            // PeriodStartDateTimePicker_ValueChanged pulls the start back to it, and the window is
-            // narrower than intended.
-            PeriodStartDateTimePicker.Value = DateTime.Today.Add(new TimeSpan(0, 0, 0));
+            SetPeriod(DateTime.Today.Add(new TimeSpan(0, 0, 0)));
+        }
+
+        /// <summary>
+        /// Установить период с start по конец сегодняшнего дня
+        /// </summary>
+        private void SetPeriod(DateTime start)
+        {
             // The period runs to the last whole second of today, so trades later in the day are
             // included. Sub-second times after 23:59:59 fall outside it.
-            PeriodFinishDateTimePicker.Value = DateTime.Today.Add(new TimeSpan(23, 59, 59));
+            DateTime finish = DateTime.Today.Add(new TimeSpan(23, 59, 59));
+            // The finish goes first when the old one is earlier than the new start, or
+            // PeriodStartDateTimePicker_ValueChanged would pull the start back to it.
+            if (PeriodFinishDateTimePicker.Value < start)
+                PeriodFinishDateTimePicker.Value = finish;
+            PeriodStartDateTimePicker.Value = start;
+            PeriodFinishDateTimePicker.Value = finish;
         }
 
         /// <summary>
@@ -74,8 +84,7 @@ namespace myTradesHistory
                 PeriodFinishCB.Checked = true;
             // The week start keeps the 00:00 time from DateTime.Today, so the range spans 7 full
             // days before today plus today itself.
-            PeriodStartDateTimePicker.Value = DateTime.Today.AddDays(-7);
-            PeriodFinishDateTimePicker.Value = DateTime.Today.Add(new TimeSpan(23, 59, 59));
+            SetPeriod(DateTime.Today.AddDays(-7));
         }
 
         /// <summary>
@@ -89,8 +98,7 @@ namespace myTradesHistory
                 PeriodFinishCB.Checked = true;
             // AddMonths clamps to the end of a shorter month. For example, 31 March gives 28 or 29
             // February.
-            PeriodStartDateTimePicker.Value = DateTime.Today.AddMonths(-1);
-            PeriodFinishDateTimePicker.Value = DateTime.Today.Add(new TimeSpan(23, 59, 59));
+            SetPeriod(DateTime.Today.AddMonths(-1));
         }
 
         /// <summary>

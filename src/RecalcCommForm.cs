@@ -48,7 +48,8 @@ namespace myTradesHistory
                 // day fall inside the range.
                 DateTime end_dt = ChangeCommEndDateTimePicker.Value.Date.AddSeconds(86399);
 
-                foreach (dbCommission comm in parent.dbCommissionsToUpdate)
+                // Every row of the list, not only the page shown
+                foreach (dbCommission comm in ((PagedList<dbCommission>)parent.dbCommissionsToUpdate.DataSource).BaseList)
                 {
                     // Only instruments marked for change are touched.
                     if (comm.is_change)

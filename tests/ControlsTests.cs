@@ -41,6 +41,27 @@ namespace myTradesHistory.Tests
             Assert.Equal(4, changes);
         }
 
+        [Fact]
+        public void PeriodButtonsGiveTheirPeriodWhateverTheOldFinish()
+        {
+            TestEnv.FreshDatabase();
+            using (TestEnv.AutoCloseDialogs())
+            {
+                var form = TestEnv.ShownMainForm();
+                var start = TestEnv.Field<DateTimePicker>(form, "PeriodStartDateTimePicker");
+                var finish = TestEnv.Field<DateTimePicker>(form, "PeriodFinishDateTimePicker");
+                foreach (var (button, first) in new[] { ("SetTodayButton", DateTime.Today), ("SetWeekButton", DateTime.Today.AddDays(-7)), ("SetMonthButton", DateTime.Today.AddMonths(-1)) })
+                {
+                    start.Value = finish.Value = new DateTime(2000, 1, 1);
+                    TestEnv.Field<Button>(form, button).PerformClick();
+                    Assert.Equal(new[] { first, DateTime.Today.AddSeconds(86399) }, new[] { start.Value, finish.Value });
+                }
+                // The other tests' trades are of 2024: the period is not kept for them.
+                TestEnv.Field<CheckBox>(form, "PeriodStartCB").Checked = TestEnv.Field<CheckBox>(form, "PeriodFinishCB").Checked = false;
+                form.Close();
+            }
+        }
+
         // Only visibility and width: Mono's DataGridView renumbers display indexes its own way
         // (and lets no user reorder columns), so a changed order cannot be set up here.
         [Fact]

@@ -104,8 +104,12 @@ namespace myTradesHistory.Tests
             Assert.Equal(110, D(d, "price"), 6);
         }
 
-        [Fact]
-        public void RebuildFromTheMiddle_EqualsAFullRebuild()
+        // A trade in the middle: between the short's opening and its partial cover; or after the last
+        // trade, which reversed the position.
+        [Theory]
+        [InlineData("05:00", -1, 2)]
+        [InlineData("16:00", 1, 1)]
+        public void RebuildFromTheMiddle_EqualsAFullRebuild(string time, int op, long qty)
         {
             TestEnv.FreshDatabase();
             long[] ops = { 1, -1, -1, 1, 1, -1, 1, -1 };
@@ -115,9 +119,8 @@ namespace myTradesHistory.Tests
             Deals.UpdateOnLoad();
             string before = Snapshot();
 
-            // A trade in the middle: between the short's opening and its partial cover.
-            Trade("05:00", 20, -1, 2, 107);
-            Deals.UpdateOnTrades("2024-01-10 10:05:00.000", 20, "SBER", "TQBR", "A1", "C1");
+            Trade(time, 20, op, qty, 107);
+            Deals.UpdateOnTrades($"2024-01-10 10:{time}.000", 20, "SBER", "TQBR", "A1", "C1");
             string partial = Snapshot();
 
             SQLiteDatabase.ExecuteNonQuery("DELETE FROM deals;");

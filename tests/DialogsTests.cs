@@ -113,6 +113,26 @@ namespace myTradesHistory.Tests
         }
 
         [Fact]
+        public void CommissionsRecalcTakesTheMarkedRowsOfEveryPage()
+        {
+            TestEnv.FreshDatabase();
+            for (int i = 10; i < 22; i++)
+                SQLiteDatabase.ExecuteNonQuery($@"INSERT INTO commissions (sec_code, class_code, account, client_code, com_type, is_change, broker_comission) VALUES ('S{i}', 'TQBR', 'A1', 'C1', 1, 1, 0.5);
+                    INSERT INTO trades (datetime, trade_num, order_num, account, client_code, class_code, sec_code, operation, price, qty, value) VALUES ('2024-01-10 10:00:{i}.000', {i}, {i}, 'A1', 'C1', 'TQBR', 'S{i}', 1, 100, 2, 200);");
+            using (TestEnv.AutoCloseDialogs())
+            {
+                var f = TestEnv.ShownMainForm();
+                ((ToolStripComboBox)F(f, "CommissionsPageSizeComboBox")).SelectedItem = "10";
+                var recalc = new RecalcCommForm { Owner = f };
+                ((DateTimePicker)F(recalc, "ChangeCommStartDateTimePicker")).Value = new DateTime(2024, 1, 10);
+                ((DateTimePicker)F(recalc, "ChangeCommEndDateTimePicker")).Value = new DateTime(2024, 1, 10);
+                Click(recalc, "ChangeCommissionsButton_Click");
+                Assert.Equal("12", Q("SELECT COUNT(*) FROM trades WHERE broker_comission = 1"));
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void GridEditsOfTheUserAreWrittenAndOnlyThose()
         {
             TestEnv.FreshDatabase();
