@@ -243,7 +243,10 @@ namespace myTradesHistory
                 {
                     // Sorted newest first so that LIMIT keeps the most recent candles rather than
                     // the oldest.
-                    string query = $"SELECT * FROM charts WHERE {Helper.ConvertToTimestamp(startDate)} <= datetime AND datetime <= {Helper.ConvertToTimestamp(finishDate)} ORDER BY datetime DESC";
+                    // The bounds are Moscow time, as the candles are shown below.
+                    TimeZoneInfo moscow = TimeZoneInfo.FindSystemTimeZoneById("Russian Standard Time");
+                    Func<DateTime, long> timestamp = date => Helper.ConvertToTimestamp(TimeZoneInfo.ConvertTimeToUtc(DateTime.SpecifyKind(date, DateTimeKind.Unspecified), moscow));
+                    string query = $"SELECT * FROM charts WHERE {timestamp(startDate)} <= datetime AND datetime <= {timestamp(finishDate)} ORDER BY datetime DESC";
 
                     if (limit > 0)
                     {

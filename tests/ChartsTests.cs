@@ -22,23 +22,24 @@ namespace myTradesHistory.Tests
                 for (int i = count - 1; i >= 0; i--)
                 {
                     long unix = new DateTimeOffset(first.AddHours(i), TimeSpan.FromHours(3)).ToUnixTimeSeconds();
-                    new SQLiteCommand($"INSERT INTO charts VALUES ({unix}, {100 + i}, {102 + i}, {99 + i}, {101 + i}, {10 * i})", conn).ExecuteNonQuery();
+                    new SQLiteCommand($"INSERT INTO charts VALUES ({unix}, {100 + i}, {102 + i * i}, {99 + i}, {101 + i}, {10 * i})", conn).ExecuteNonQuery();
                 }
             }
         }
 
 
+        // The period's first day starts at 00:00 Moscow time, as the candles are shown.
         [Fact]
-        public void Candles_ComeOldestFirst_WithAndWithoutLimit()
+        public void Candles_ComeOldestFirst_FromThePeriodsFirstMoscowHour_WithAndWithoutLimit()
         {
             TestEnv.FreshDatabase();
-            Candles("TQBR SBER H1", new DateTime(2024, 1, 10, 10, 0, 0), 3);
+            Candles("TQBR SBER D1", new DateTime(2024, 1, 10, 0, 0, 0), 3);
 
-            var all = MainForm.GetFramesFromDB("TQBR", "SBER", new DateTime(2024, 1, 1), new DateTime(2024, 2, 1), Timeframe.H1);
-            Assert.Equal(new[] { 10, 11, 12 }, all.Select(c => c.DATETIME.Hour));
+            var all = MainForm.GetFramesFromDB("TQBR", "SBER", new DateTime(2024, 1, 10), new DateTime(2024, 2, 1), Timeframe.D1);
+            Assert.Equal(new[] { 0, 1, 2 }, all.Select(c => c.DATETIME.Hour));
             Assert.Equal(new[] { 101m, 102m, 103m }, all.Select(c => c.CLOSE));
-            var newest = MainForm.GetFramesFromDB("TQBR", "SBER", new DateTime(2024, 1, 1), new DateTime(2024, 2, 1), Timeframe.H1, 2);
-            Assert.Equal(new[] { 11, 12 }, newest.Select(c => c.DATETIME.Hour));
+            var newest = MainForm.GetFramesFromDB("TQBR", "SBER", new DateTime(2024, 1, 10), new DateTime(2024, 2, 1), Timeframe.D1, 2);
+            Assert.Equal(new[] { 1, 2 }, newest.Select(c => c.DATETIME.Hour));
         }
 
         [Fact]
@@ -90,6 +91,7 @@ namespace myTradesHistory.Tests
             Candles("TQBR SBER H1", new DateTime(2024, 1, 10, 9, 0, 0), 12);
             var saved = new ChartQuotesSettings { timeframeValue = 60 };
             saved.Indicators.Add(new WilliamsR_Indicator { id = 1 });
+            saved.Indicators.Add(new VolatilityChaikins_Indicator { id = 2, PeriodEMA = 5, PeriodROC = 3 });
             ChartQuotesSettings.ChartQuotesSaveConfig(saved);
 
             using (var form = new MainForm())
@@ -105,6 +107,8 @@ namespace myTradesHistory.Tests
 
                 Assert.Equal(Enumerable.Range(9, 12), quotes.Series["Price"].Points.Select(p => DateTime.FromOADate(p.XValue).Hour));
                 Assert.Equal(12, quotes.Series["IND_1_WilliamsR"].Points.Count);
+                // EMA 5 of high - low (3 + i * i - i), then its change over 3 candles.
+                Assert.Equal(111.374, quotes.Series["IND_2_VolatilityChaikins"].Points.Last().YValues[0], 3);
                 // Two buys on the 10:00 candle, the sell on 12:00; the deleted trade is not marked.
                 Func<string, int[]> marked = name => quotes.Series[name].Points.Select((p, i) => p.IsEmpty ? -1 : i).Where(i => i >= 0).ToArray();
                 Assert.Equal(new[] { 1 }, marked("Buy_1"));
@@ -117,11 +121,11 @@ namespace myTradesHistory.Tests
                 {
                     TestEnv.Field<ToolStripMenuItem>(form, "ChartQuotes_AddIndicator_ToolStripMenuItem").DropDownItems[1].PerformClick();
                 }
-                Assert.Equal(12, quotes.Series["IND_2_VolatilityChaikins"].Points.Count);
-                Assert.NotEqual(-1, quotes.ChartAreas.IndexOf("Indicator_ChartArea_2"));
+                Assert.Equal(12, quotes.Series["IND_3_VolatilityChaikins"].Points.Count);
+                Assert.NotEqual(-1, quotes.ChartAreas.IndexOf("Indicator_ChartArea_3"));
                 form.Close();
             }
-            Assert.Equal(new[] { 1, 2 }, ChartQuotesSettings.ChartQuotesLoadConfig().Indicators.Select(a => a.id));
+            Assert.Equal(new[] { 1, 2, 3 }, ChartQuotesSettings.ChartQuotesLoadConfig().Indicators.Select(a => a.id));
         }
     }
 }

@@ -138,10 +138,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     }
                     break;
                 case Charting.FinancialFormula.VolatilityChaikins:
-                    // Parameters: period, EMA period. The exponential moving average of high - low
-                    // (it starts as the simple average of the first EMA-period values), then its
-                    // change in percent over the period.
-                    int emaPeriod = period[1];
+                    // Parameters: EMA period, then the period of the change. The exponential moving
+                    // average of high - low (it starts as the simple average of the first EMA-period
+                    // values), then its change in percent over the second period.
+                    int emaPeriod = period[0], rocPeriod = period[1];
                     double[] ema = new double[count];
                     for (int i = emaPeriod - 1; i < count; i++)
                     {
@@ -149,10 +149,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                             ? Enumerable.Range(0, emaPeriod).Average(j => high[j] - low[j])
                             : ema[i - 1] + 2.0 / (emaPeriod + 1) * (high[i] - low[i] - ema[i - 1]);
                     }
-                    first = emaPeriod - 1 + period[0];
+                    first = emaPeriod - 1 + rocPeriod;
                     for (int i = first; i < count; i++)
                     {
-                        result[i] = (ema[i] - ema[i - period[0]]) / ema[i - period[0]] * 100;
+                        result[i] = (ema[i] - ema[i - rocPeriod]) / ema[i - rocPeriod] * 100;
                     }
                     break;
             }
