@@ -468,8 +468,11 @@ namespace myTradesHistory
             DrawChartDeals(Queries.GetResults2Chart(filter, GetDealsSelectedPeriod()));
 
             // Saved before the list is cleared, because clearing the bound list can change the
-            // selected value and so CQSettings.sec_code.
+            // selected value and so CQSettings.sec_code. Emptied here, since under Mono clearing
+            // writes nothing back: the security chosen below is then always a change, and its
+            // candles are loaded even when it is the one saved.
             string current_sec_code = CQSettings.sec_code;
+            CQSettings.sec_code = string.Empty;
             CQSettings.SecuritiesList.Clear();
             GetChartSecuritiesList().ForEach(a => CQSettings.SecuritiesList.Add(a));
 

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using myTradesHistory.Properties;
 using Xunit;
 
@@ -61,6 +63,25 @@ namespace myTradesHistory.Tests
                 }
                 Assert.Equal(new[] { "1/3", "2/3", "3/3", "3/3", "2/3", "1/3", "1/3" }, pages);
                 Assert.Equal(10, TestEnv.Field<DataGridView>(form, "TradesDGV").Rows.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void QuotesChartShowsTheSavedSecurityAfterARestart()
+        {
+            TestEnv.FreshDatabase();
+            SQLiteDatabase.ExecuteNonQuery("INSERT INTO trades (datetime, trade_num, order_num, account, client_code, class_code, sec_code, operation, price, qty, value) VALUES ('2024-01-10 10:00:00.000', 1, 1, 'A1', 'C1', 'TQBR', 'SBER', 1, 100, 1, 100);");
+            using (var conn = new SQLiteConnection($"Data Source={Path.Combine(Program.dbChartsDirectory, "TQBR SBER D1.db")};Version=3;New=true;"))
+            {
+                conn.Open();
+                new SQLiteCommand(SQLiteDatabase.dbChartsTable + "INSERT INTO charts VALUES (1704956400, 100, 102, 99, 101, 10);", conn).ExecuteNonQuery();
+            }
+            using (TestEnv.AutoCloseDialogs())
+            {
+                TestEnv.ShownMainForm().Close();
+                var form = TestEnv.ShownMainForm();
+                Assert.Single(TestEnv.Field<Chart>(form, "ChartQuotes").Series["Price"].Points);
                 form.Close();
             }
         }
