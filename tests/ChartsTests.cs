@@ -13,7 +13,7 @@ namespace myTradesHistory.Tests
     public class ChartsTests
     {
         // A candle file as the terminal writes it: Unix time of the Moscow time given, hour by hour.
-        private static void Candles(string file, DateTime first, int count)
+        internal static void Candles(string file, DateTime first, int count)
         {
             using (var conn = new SQLiteConnection($"Data Source={Path.Combine(Program.dbChartsDirectory, file + ".db")};Version=3;New=true;"))
             {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -72,11 +71,7 @@ namespace myTradesHistory.Tests
         {
             TestEnv.FreshDatabase();
             SQLiteDatabase.ExecuteNonQuery("INSERT INTO trades (datetime, trade_num, order_num, account, client_code, class_code, sec_code, operation, price, qty, value) VALUES ('2024-01-10 10:00:00.000', 1, 1, 'A1', 'C1', 'TQBR', 'SBER', 1, 100, 1, 100);");
-            using (var conn = new SQLiteConnection($"Data Source={Path.Combine(Program.dbChartsDirectory, "TQBR SBER D1.db")};Version=3;New=true;"))
-            {
-                conn.Open();
-                new SQLiteCommand(SQLiteDatabase.dbChartsTable + "INSERT INTO charts VALUES (1704956400, 100, 102, 99, 101, 10);", conn).ExecuteNonQuery();
-            }
+            ChartsTests.Candles("TQBR SBER D1", new System.DateTime(2024, 1, 11, 10, 0, 0), 1);
             using (TestEnv.AutoCloseDialogs())
             {
                 TestEnv.ShownMainForm().Close();
