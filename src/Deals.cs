@@ -101,8 +101,9 @@ namespace myTradesHistory {
             // Whole seconds are compared, as the trade edit form matches its trade (InsertTradeForm), so
             // the trade's number is not needed: a deal closed in the same second is rebuilt as well.
             const string rebuilt = " AND (qty <> 0 OR Datetime(close_datetime) >= Datetime(@datetime))";
-            // A trade that reverses the position closes one deal and opens the next: when the next is
-            // rebuilt, so is the one it closed, and so back along such trades, or the lots it opened are lost.
+            // The replay starts where the position is zero, at the opening of the first deal rebuilt. A
+            // trade that reverses the position closes one deal and opens the next, so the deal it closed
+            // is rebuilt too, and so back along such trades; otherwise the lots it opened are lost.
             while ( true ) {
                 using (var command = Command(conn, "SELECT MIN(open_datetime) FROM deals WHERE " + group + rebuilt + " AND Datetime(open_datetime) < Datetime(@datetime);", sec_code, class_code, account, client_code)) {
                     command.Parameters.AddWithValue("@datetime", datetime);
