@@ -58,8 +58,9 @@ namespace myTradesHistory
 				Close();
 				return;
 			}
-			// The installer replaces the program's files, so the program closes for it.
-			Application.Exit();
+			// The installer replaces the program's files, so the program closes for it: OK ends the
+			// dialog, and the main form then closes.
+			DialogResult = DialogResult.OK;
 		}
 
 		private void DownloadForm_FormClosing(object sender, FormClosingEventArgs e)

@@ -317,7 +317,11 @@ namespace myTradesHistory
                     downloadForm.TopMost = this.TopMost;
                     downloadForm.StartPosition = FormStartPosition.CenterScreen;
 
-                    downloadForm.ShowDialog();
+                    // OK means the installer has started: this form then closes, which ends the
+                    // program. Application.Exit inside the dialog would, under Mono, end only the
+                    // dialog's loop and leave the main loop waiting for ever.
+                    if (downloadForm.ShowDialog() == DialogResult.OK)
+                        Close();
                 }
             }
         }
