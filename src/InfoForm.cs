@@ -65,9 +65,9 @@ namespace myTradesHistory
 			{
 				try
 				{
-           // Opens the file with its associated program; any failure is shown to the user instead
-           // of being thrown.
-           Process.Start(UserGuideFullName);
+					// Opens the file with its associated program, through xdg-open under Mono, which would
+					// try to run the file itself; any failure is shown to the user instead of being thrown.
+					Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + UserGuideFullName + "\"") : new ProcessStartInfo(UserGuideFullName));
 				}
 				catch (Exception Exc)
 				{
