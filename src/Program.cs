@@ -72,6 +72,10 @@ namespace myTradesHistory
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
                     Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+                    // Mono ignores the mode above and hands an exception in an event handler to
+                    // ThreadException; thrown on from there, it leaves the message loop unhandled as
+                    // on .NET, so the crash report below is written and the program ends.
+                    Application.ThreadException += (sender, e) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.Exception).Throw();
                     AppDomain.CurrentDomain.UnhandledException += DumpMaker.CurrentDomain_UnhandledException;
 
                     Application.Run(new MainForm());
