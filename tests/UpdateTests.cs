@@ -1,8 +1,13 @@
 using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using myTradesHistory.WebServices;
 using Xunit;
 
@@ -53,6 +58,40 @@ namespace myTradesHistory.Tests
             {
                 Authorization.NewVersionAvailable -= handler;
                 server.Close();
+            }
+        }
+
+        [Fact]
+        public void ProgramEndsOnceTheInstallerStarts()
+        {
+            TestEnv.FreshDatabase();
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            var form = new MainForm();
+            // The update dialog opens as after a check, and its download is taken as finished with
+            // /bin/true as the installer, which the dialog then starts. (A real download from the
+            // stand-in made Mono's test host crash now and then when the test domain was unloaded.)
+            // The main loop must then end by itself; one still running after 30 s is broken off.
+            form.Shown += (s, e) => typeof(MainForm).GetMethod("DownloadNewVersion", Private).Invoke(form, new object[] { new LastVersion(new CheckUpdateResponse { version = "9.9.9.9", url = "http://127.0.0.1/setup.exe" }) });
+            var watch = Stopwatch.StartNew();
+            var timer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
+            timer.Tick += (s, e) =>
+            {
+                foreach (DownloadForm dialog in Application.OpenForms.OfType<DownloadForm>().ToList())
+                {
+                    typeof(DownloadForm).GetField("FileName", Private).SetValue(dialog, "/bin/true");
+                    typeof(DownloadForm).GetMethod("WebClient_DownloadFileCompleted", Private).Invoke(dialog, new object[] { null, new AsyncCompletedEventArgs(null, false, null) });
+                }
+                if (watch.Elapsed.TotalSeconds > 30)
+                    throw new TimeoutException("the main loop did not end");
+            };
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                Application.Run(form);
+            }
+            finally
+            {
+                timer.Dispose();
             }
         }
     }
