@@ -13,7 +13,7 @@ namespace myTradesHistory
         /// <summary>
         /// A new entry starts empty, dated now. Edit is false, so saving inserts a row.
         /// </summary>
-        public InsertMoneyForm() : this(new dbMoney(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"), "", 0, 0, 0, 0, 0, 0, ""), false)
+        public InsertMoneyForm() : this(new dbMoney(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), "", 0, 0, 0, 0, 0, 0, ""), false)
         {
         }
 
@@ -72,7 +72,7 @@ namespace myTradesHistory
                 ? UpdateMoney(Money)
                 : SQLiteDatabase.ExecuteNonQuery("INSERT INTO money (datetime, account, all_assets, refill, comment) SELECT @p0, @p1, @p2, @p3, @p4 "
                     + "WHERE NOT EXISTS (SELECT 1 FROM money WHERE Date(datetime) = Date(@p0) AND account = @p1 LIMIT 1);",
-                    new[] { InsertMoneyDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000"), Money.account, Money.all_assets.ToString(CultureInfo.InvariantCulture), Money.refill.ToString(CultureInfo.InvariantCulture), Money.comment });
+                    new[] { InsertMoneyDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000", CultureInfo.InvariantCulture), Money.account, Money.all_assets.ToString(CultureInfo.InvariantCulture), Money.refill.ToString(CultureInfo.InvariantCulture), Money.comment });
             // -1: the query failed and its error has been shown.
             if (affected == -1)
                 return;

@@ -15,7 +15,7 @@ namespace myTradesHistory
         /// A new entry defaults to a dividend in SUR with zero amount and empty codes, dated now.
         /// Edit is false, so saving inserts a row.
         /// </summary>
-        public InsertPaymentForm() : this(new dbPayment(1, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"), "", "", "", "", 1, "Дивиденд", 0, "SUR", "", ""), false)
+        public InsertPaymentForm() : this(new dbPayment(1, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), "", "", "", "", 1, "Дивиденд", 0, "SUR", "", ""), false)
         { 
         }
         
@@ -140,8 +140,8 @@ namespace myTradesHistory
             // Both dates are written as text in one fixed pattern with zero milliseconds, whatever
             // the display culture. The time of day comes from the picker value, since the pickers
             // show only the date.
-            string localformatdatetime = InsertPaymentDateTimeTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000");
-            string localformatpaymentdate = InsertPaymentDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000");
+            string localformatdatetime = InsertPaymentDateTimeTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000", CultureInfo.InvariantCulture);
+            string localformatpaymentdate = InsertPaymentDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.000", CultureInfo.InvariantCulture);
 
             long payment_type;
             // These cases must match the items of the type combo box exactly. Any other text is

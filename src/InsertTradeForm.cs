@@ -20,7 +20,7 @@ namespace myTradesHistory
         /// Конструктор диалога добавления или редактирования сделки
         /// </summary>
         public InsertTradeForm()
-            : this(new dbTrade(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"), 0L, 0L, string.Empty, string.Empty, string.Empty, string.Empty, 1L, decimal.Zero, 1L, decimal.Zero, decimal.Zero, decimal.Zero,
+            : this(new dbTrade(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), 0L, 0L, string.Empty, string.Empty, string.Empty, string.Empty, 1L, decimal.Zero, 1L, decimal.Zero, decimal.Zero, decimal.Zero,
                             decimal.Zero, decimal.Zero, decimal.Zero, string.Empty, 1L, 0L, decimal.Zero, 0L, 0L, string.Empty, string.Empty, true, "Покупка", "Обычная"), false)
         {
         }
@@ -285,7 +285,7 @@ namespace myTradesHistory
                 // The form stays open with the input, so the user can correct it.
                 return;
             }
-            string str = this.InsertTradeDatetimeTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.fff");
+            string str = this.InsertTradeDatetimeTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
             // Index 1 of the operation list is the buy entry, stored as 1; any other index,
             // including no selection, is stored as -1 (sell). Reordering the list items would flip
             // the sign of every saved trade.

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
@@ -14,7 +15,7 @@ namespace myTradesHistory
     /// Builds a placeholder trade stamped with the current time. The "yyyy-MM-dd" prefix keeps the
     /// first 10 characters a date, which the image file name depends on.
     /// </summary>
-    public InsertTradeImageForm() : this(new dbTrade(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff"), 0L, 0L, string.Empty, string.Empty, string.Empty, string.Empty, 1L, 0m, 1L, 0m, 0m, 0m, 0m, 0m, 0m, string.Empty, 1L, 0L, 0m, 0L, 0L, string.Empty, string.Empty, true, "Покупка", "Обычная"))
+    public InsertTradeImageForm() : this(new dbTrade(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), 0L, 0L, string.Empty, string.Empty, string.Empty, string.Empty, 1L, 0m, 1L, 0m, 0m, 0m, 0m, 0m, 0m, string.Empty, 1L, 0L, 0m, 0L, 0L, string.Empty, string.Empty, true, "Покупка", "Обычная"))
     {
     }
     /// <summary>

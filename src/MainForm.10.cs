@@ -128,10 +128,10 @@ namespace myTradesHistory
             if (!PeriodStartCheck || !PeriodFinishCheck)
             {
                 string periodStartFilter = (PeriodStartCheck
-                    ? $" AND DATETIME('{PeriodStartDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.fff")}') <= DATETIME(datetime)"
+                    ? $" AND DATETIME('{PeriodStartDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}') <= DATETIME(datetime)"
                     : string.Empty);
                 string periodFinishFilter = (PeriodFinishCheck
-                    ? $" AND DATETIME(datetime) <= DATETIME('{PeriodFinishDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.fff")}')"
+                    ? $" AND DATETIME(datetime) <= DATETIME('{PeriodFinishDateTimePicker.Value.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}')"
                     : string.Empty);
                 string query = $@"SELECT
                          MIN(datetime) AS min

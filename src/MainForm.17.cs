@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -163,8 +164,8 @@ namespace myTradesHistory
             {
                 cmd.Parameters.AddWithValue("@sec_code", CQSettings.sec_code);
                 cmd.Parameters.AddWithValue("@class_code", CQSettings.class_code);
-                cmd.Parameters.AddWithValue("@start", CQSettings.periodStart.ToString("yyyy-MM-dd HH:mm:ss.fff"));
-                cmd.Parameters.AddWithValue("@finish", CQSettings.periodFinish.ToString("yyyy-MM-dd HH:mm:ss.fff"));
+                cmd.Parameters.AddWithValue("@start", CQSettings.periodStart.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture));
+                cmd.Parameters.AddWithValue("@finish", CQSettings.periodFinish.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture));
                 conn.Open();
                 using (SQLiteDataReader rdr = cmd.ExecuteReader())
                 {

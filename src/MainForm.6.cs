@@ -289,7 +289,7 @@ namespace myTradesHistory
                         // A row whose date does not parse with the format taken from the first
                         // data row is dropped without any message.
                         if (DateTime.TryParseExact(datetime, date_format, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dt))
-                            trades.Add(new dbTrade(dt.ToString("yyyy-MM-dd HH:mm:ss.fff"), number, order_number, account, client_code, class_code, sec_code,
+                            trades.Add(new dbTrade(dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), number, order_number, account, client_code, class_code, sec_code,
                                 operation, price, quantity, volume, ai, clearing_comission,
                                 tech_center_comission, exchange_comission, broker_comission, trade_currency, kind, ts_comission, steppricet,
                                 clearing_trade, position, comment, "", operation == 1, "", ""));
@@ -596,7 +596,7 @@ namespace myTradesHistory
                     // must already be formatted SQL value lists.
                     string sql = $@"SELECT * FROM payments
                         WHERE
-                                Date(datetime) BETWEEN Date('{filter.startDate.ToString("yyyy-MM-dd HH:mm:ss.fff")}') AND Date('{filter.finishDate.ToString("yyyy-MM-dd HH:mm:ss.fff")}')
+                                Date(datetime) BETWEEN Date('{filter.startDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}') AND Date('{filter.finishDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}')
                             AND account IN ({filter.accounts})
                             AND client_code IN ({filter.client_codes})
                             AND sec_code IN ({filter.securities})
@@ -731,7 +731,7 @@ namespace myTradesHistory
                         // detected format, or the row is dropped without a message.
                         if (DateTime.TryParseExact(datetime, date_format, CultureInfo.InvariantCulture, DateTimeStyles.None, out dt) &&
                             DateTime.TryParseExact(payment_date, date_format, CultureInfo.InvariantCulture, DateTimeStyles.None, out pdt))
-                            payments.Add(new dbPayment(1, dt.ToString("yyyy-MM-dd HH:mm:ss.fff"), pdt.ToString("yyyy-MM-dd HH:mm:ss.fff"), account, client_code, class_code,
+                            payments.Add(new dbPayment(1, dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), pdt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), account, client_code, class_code,
                                 sec_code, ptype, "", payment, payment_currency, comment, ""));
                     }
                 }

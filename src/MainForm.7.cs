@@ -444,8 +444,8 @@ namespace myTradesHistory
                             "       Date(datetime) BETWEEN Date('{0}') AND Date('{1}')\r\n" +
                             "   AND account IN ({2})\r\n" +
                             "ORDER BY datetime",
-                                filter.startDate.ToString("yyyy-MM-dd HH:mm:ss.fff"),
-                                filter.finishDate.ToString("yyyy-MM-dd HH:mm:ss.fff"),
+                                filter.startDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
+                                filter.finishDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
                                 filter.client_codes
                             );
                         var dataTable = SQLiteDatabase.GetDataTable(query);
@@ -560,7 +560,7 @@ namespace myTradesHistory
                         if (DateTime.TryParseExact(datetime, datetimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime result_datetime))
                         {
                             money.Add(new dbMoney(
-                                result_datetime.ToString("yyyy-MM-dd HH:mm:ss.fff"),
+                                result_datetime.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
                                 account,
                                 all_assets,
                                 refill,

@@ -106,7 +106,7 @@ namespace myTradesHistory
                                 sec_code = '{SqlText(comm.sec_code)}'
                             AND account = '{SqlText(comm.account)}'
                             AND client_code = '{SqlText(comm.client_code)}'
-                            AND Date(datetime) BETWEEN Date('{start_dt.ToString("yyyy-MM-dd HH:mm:ss.fff")}') AND Date('{end_dt.ToString("yyyy-MM-dd HH:mm:ss.fff")}');");
+                            AND Date(datetime) BETWEEN Date('{start_dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}') AND Date('{end_dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}');");
 
                         // The fees for deals are rebuilt from the same rates. Deals are picked by
                         // open date, so a deal opened in the range is changed wherever it closed.
@@ -141,7 +141,7 @@ namespace myTradesHistory
                                 sec_code = '{SqlText(comm.sec_code)}'
                             AND account = '{SqlText(comm.account)}'
                             AND client_code = '{SqlText(comm.client_code)}'
-                            AND Date(open_datetime) BETWEEN Date('{start_dt.ToString("yyyy-MM-dd HH:mm:ss.fff")}') AND Date('{end_dt.ToString("yyyy-MM-dd HH:mm:ss.fff")}');");
+                            AND Date(open_datetime) BETWEEN Date('{start_dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}') AND Date('{end_dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}');");
 
 
                     }

@@ -29,9 +29,12 @@ namespace myTradesHistory.Tests
             {
                 var saved = new InsertTradeForm(Trade(), false);
                 saved.Show();
-                Click(saved, "InsertTradeButton_Click");
+                var culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("fi-FI"); // its time separator is a dot
+                try { Click(saved, "InsertTradeButton_Click"); }
+                finally { CultureInfo.CurrentCulture = culture; }
                 Assert.Equal(DialogResult.OK, saved.DialogResult);
-                Assert.Equal("1", Q("SELECT COUNT(*) FROM trades WHERE trade_num = 7 AND sec_code = 'SBER'"));
+                Assert.Equal("1", Q("SELECT COUNT(*) FROM trades WHERE trade_num = 7 AND sec_code = 'SBER' AND DATETIME(datetime) = '2024-01-10 10:00:00'"));
                 Assert.Equal("1", Q("SELECT COUNT(*) FROM deals WHERE open_trade_num = 7"));
 
                 foreach (var refused in new[] { new InsertTradeForm(Trade(), false), new InsertTradeForm(Trade(""), false) })
