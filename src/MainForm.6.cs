@@ -77,7 +77,7 @@ namespace myTradesHistory
                         num_line++;
 
                         // заголовок в середине или начале файла может быть - пропускаем
-                        if (headers == data)
+                        if (headers == data.Trim().ToLower())
                             continue;
 
                         // Each value is trimmed, so spaces around separators do not reach parsing
@@ -280,8 +280,8 @@ namespace myTradesHistory
                             }
                             // The flag is inverted. In the finams and solid trader formats, a
                             // value of 1 means the trade counts toward totals; in hquik it means
-                            // the opposite. A missing "use" column leaves 0, which becomes 1.
-                            ts_comission = ts_comission == 1 ? 0 : 1; // инвертируем так как в finams и solid trader 1 - значит не исключили из итоговых сумм
+                            // the opposite. A missing "use" column leaves 0.
+                            ts_comission = Columns.Contains("use") && ts_comission != 1 ? 1 : 0; // инвертируем так как в finams и solid trader 1 - значит не исключили из итоговых сумм
                                                                       // а в hquik ровно наоборот
                         }
 
@@ -673,7 +673,7 @@ namespace myTradesHistory
                         num_line++;
 
                         // заголовок в середине или начале файла может быть - пропускаем
-                        if (headers == data)
+                        if (headers == data.Trim().ToLower())
                             continue;
 
                         string[] Row = data.TrimEnd(char.Parse(delimiter)).Split(char.Parse(delimiter)).Select(a => a.Trim()).ToArray();

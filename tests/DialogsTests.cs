@@ -193,13 +193,14 @@ namespace myTradesHistory.Tests
         }
 
         [Theory]
-        [InlineData("Payments", "payments", "<datetime>;<account>;<client_code>;<class_code>;<sec_code>;<payment_type>;<payment>", "2024-01-10;A1;C1;TQBR;SBER;1;50", "2024-01-11;A1;C1;TQBR;SBER;1;x")]
+        [InlineData("Payments", "payments", "<datetime>;<account>;<client_code>;<class_code>;<sec_code>;<payment_type>;<payment>",
+            "2024-01-10;A1;C1;TQBR;SBER;1;50\n<DATETIME>;<ACCOUNT>;<CLIENT_CODE>;<CLASS_CODE>;<SEC_CODE>;<PAYMENT_TYPE>;<PAYMENT>", "2024-01-11;A1;C1;TQBR;SBER;1;x")]
         [InlineData("Securities", "securities", "<sec_code>;<class_code>;<lot_size>;<min_price_step>;<scale>", "SBER;TQBR;10;1;2", "GAZP;TQBR;x;1;2")]
         [InlineData("Money", "money", "<datetime>;<account>;<all_assets>", "2024-01-10;A1;1000", "2024-01-11;A1;x")]
         [InlineData("Trades", "trades", "<datetime>;<trade_num>;<order_num>;<account>;<client_code>;<class_code>;<sec_code>;<operation>;<price>;<qty>;<value>",
             "2024-01-10 10:00:00;1;1;A1;C1;TQBR;SBER;BUY;100;1;100", "2024-01-12 10:00:00;3;3;A1;C1;TQBR;SBER;BUY;100;x;100")]
         [InlineData("Trades", "trades", "datetime,number,order_number,account,clientcode,classcode,seccode,type,price,quantity,volume",
-            "2024-01-11 10:00:00,2,2,A1,C1,TQBR,SBER,SELL,110,1,110", "2024-01-12 10:00:00,3,3,A1,C1,TQBR,SBER,SELL,110,1")]
+            "2024-01-11 10:00:00,2,2,A1,C1,TQBR,SBER,SELL,110,1,110\nDATETIME,NUMBER,ORDER_NUMBER,ACCOUNT,CLIENTCODE,CLASSCODE,SECCODE,TYPE,PRICE,QUANTITY,VOLUME", "2024-01-12 10:00:00,3,3,A1,C1,TQBR,SBER,SELL,110,1")]
         public void ImportTakesAGoodFileAndRefusesABadRow(string kind, string table, string header, string good, string bad)
         {
             TestEnv.FreshDatabase();
@@ -221,7 +222,7 @@ namespace myTradesHistory.Tests
                 }
             };
             import(good);
-            Assert.Equal("1", Q("SELECT COUNT(*) FROM " + table));
+            Assert.Equal("1", Q("SELECT COUNT(*) FROM " + table + (table == "trades" ? " WHERE deleted = 0" : "")));
             Assert.Contains(import(bad), s => s.Contains("строке 2"));
             Assert.Equal("1", Q("SELECT COUNT(*) FROM " + table));
             f.Close();
