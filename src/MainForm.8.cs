@@ -146,10 +146,10 @@ namespace myTradesHistory
             var Area = (sender as Chart).ChartAreas[0];
             var Axis = Area.AxisX;
             // Scroll step, in X units, scales with the zoom width. A 300-day view gives base_size
-            // = 3. The Delta of 120 per notch goes through integer division, so 120 / 100 = 1 and
-            // the step is ceil(1 * 3 * 10) = 30.
+            // = 3. The Delta of 120 per notch gives 120 / 100 = 1.2 and the step is
+            // ceil(1.2 * 3 * 10) = 36.
             double base_size = Math.Ceiling(Axis.ScaleView.Size / 100);
-            double wheel_move = Math.Ceiling(Math.Abs(e.Delta) / 100 * base_size * 10);
+            double wheel_move = Math.Ceiling(Math.Abs(e.Delta) / 100d * base_size * 10);
             if (e.Delta > 0)
             {
                 // Wheel up moves the view right, but stops with its right edge at Axis.Maximum.

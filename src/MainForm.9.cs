@@ -76,10 +76,10 @@ namespace myTradesHistory {
             var mouseChart = sender as Chart;
             var axisX = mouseChart.ChartAreas[0].AxisX;
 
-            // |e.Delta|/100 is integer division, so one wheel notch (120) counts as 1. Example: a
-            // view size of 28 gives delta=1 and coef=10 columns per notch.
+            // |e.Delta|/100 gives 1.2 for one wheel notch (120). Example: a view size of 28 gives
+            // delta=1 and coef=12 columns per notch.
             double delta = Math.Ceiling(axisX.ScaleView.Size / 100);
-            double coef = Math.Ceiling((Math.Abs(e.Delta) / 100) * delta * 10);
+            double coef = Math.Ceiling((Math.Abs(e.Delta) / 100d) * delta * 10);
 
             // Wheel forward scrolls right, wheel back scrolls left. The position is clamped so the
             // view never passes Minimum or Maximum.
@@ -464,7 +464,7 @@ namespace myTradesHistory {
             var axisX = mouseChart.ChartAreas[0].AxisX;
 
             double delta = Math.Ceiling(axisX.ScaleView.Size / 100);
-            double coef = Math.Ceiling((Math.Abs(e.Delta) / 100) * delta * 10);
+            double coef = Math.Ceiling((Math.Abs(e.Delta) / 100d) * delta * 10);
 
             if (e.Delta > 0) {
                 if ((axisX.ScaleView.Position + axisX.ScaleView.Size + coef) > axisX.Maximum) {

@@ -253,10 +253,10 @@ namespace myTradesHistory
 		private void ChartQuotes_MouseWheel(object sender, MouseEventArgs e)
 		{
 			var axis = (sender as Chart).ChartAreas[priceAreaName].AxisX;
-			// e.Delta is an int, so Math.Abs(e.Delta) / 100 is integer division: a notch of 120
-			// gives 1. With a view size of 250, axisAccuracy is 3 and the view moves 30 points.
+			// A notch of 120 gives Math.Abs(e.Delta) / 100d = 1.2. With a view size of 250,
+			// axisAccuracy is 3 and the view moves 36 points.
 			var axisAccuracy = Math.Ceiling(axis.ScaleView.Size / 100);
-			var moveFactor = Math.Ceiling(Math.Abs(e.Delta) / 100 * axisAccuracy * 10);
+			var moveFactor = Math.Ceiling(Math.Abs(e.Delta) / 100d * axisAccuracy * 10);
 
 			if (e.Delta > 0)
 			{
