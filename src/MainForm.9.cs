@@ -31,10 +31,8 @@ namespace myTradesHistory {
                 double yMin = checkedSeries.Where(a => a.count > 0).Select(a => a.min).DefaultIfEmpty().Min();
 
                 double yTreshhold = 0.000001;
-                // When |yMax| and |yMin| agree within 1e-6 the Y view is left unchanged. This
-                // covers a flat series, and also a range that is symmetric around zero, such as
-                // -5..5.
-                bool isEqual = (Math.Abs(Math.Abs(yMax) - Math.Abs(yMin)) < yTreshhold);
+                // When yMax and yMin agree within 1e-6 (a flat series) the Y view is left unchanged.
+                bool isEqual = (Math.Abs(yMax - yMin) < yTreshhold);
 
                 if (!isEqual && yMax > yMin) {
                     double diff = yMax - yMin;
@@ -428,7 +426,7 @@ namespace myTradesHistory {
                 double yMin = checkedSeries.Where(a => a.count > 0).Select(a => a.min).DefaultIfEmpty().Min();
 
                 double yTreshhold = 0.000001;
-                bool isEqual = (Math.Abs(Math.Abs(yMax) - Math.Abs(yMin)) < yTreshhold);
+                bool isEqual = (Math.Abs(yMax - yMin) < yTreshhold);
 
                 if (!isEqual && yMax > yMin) {
                     double diff = yMax - yMin;
