@@ -44,7 +44,7 @@ namespace myTradesHistory
             this.Description_RichTextBox = new System.Windows.Forms.RichTextBox();
             this.AddButton = new System.Windows.Forms.Button();
             this.EscapeButton = new System.Windows.Forms.Button();
-            this.LineСolorDialog = new myTradesHistory.ColorDialogExtension();
+            this.LineColorDialog = new myTradesHistory.ColorDialogExtension();
             this.tabControl1.SuspendLayout();
             this.TabPage_Params.SuspendLayout();
             this.ScaleSample_GroupBox.SuspendLayout();
@@ -192,11 +192,11 @@ namespace myTradesHistory
             this.EscapeButton.Text = "Закрыть";
             this.EscapeButton.UseVisualStyleBackColor = true;
             // 
-            // LineСolorDialog
+            // LineColorDialog
             // 
-            this.LineСolorDialog.Location = new System.Drawing.Point(0, 0);
-            this.LineСolorDialog.ShowHelp = true;
-            this.LineСolorDialog.Title = "";
+            this.LineColorDialog.Location = new System.Drawing.Point(0, 0);
+            this.LineColorDialog.ShowHelp = true;
+            this.LineColorDialog.Title = "";
             // 
             // ChartIndicatorConfig
             // 
@@ -240,6 +240,6 @@ namespace myTradesHistory
         private System.Windows.Forms.RichTextBox Description_RichTextBox;
         private System.Windows.Forms.Button AddButton;
         private System.Windows.Forms.Button EscapeButton;
-        private ColorDialogExtension LineСolorDialog;
+        private ColorDialogExtension LineColorDialog;
     }
 }

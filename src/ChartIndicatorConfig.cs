@@ -126,14 +126,14 @@ namespace myTradesHistory
                     {
                         // Opens the colour dialog beside the form's right edge so the form stays
                         // visible.
-                        LineСolorDialog.Location = new Point(this.Location.X + this.Width, this.Location.Y);
+                        LineColorDialog.Location = new Point(this.Location.X + this.Width, this.Location.Y);
                         // The control's background colour is the stored colour value, so the
                         // dialog starts from it and writes back into it only on OK.
-                        LineСolorDialog.Color = control.BackColor;
+                        LineColorDialog.Color = control.BackColor;
 
-                        if (LineСolorDialog.ShowDialog(this) == DialogResult.OK)
+                        if (LineColorDialog.ShowDialog(this) == DialogResult.OK)
                         {
-                            control.BackColor = LineСolorDialog.Color;
+                            control.BackColor = LineColorDialog.Color;
                         }
                     }
                 }

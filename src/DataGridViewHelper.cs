@@ -35,7 +35,7 @@ namespace myTradesHistory
         /// Puts the grid on the clipboard as tab-separated text with its header, the form
         /// spreadsheets paste into cells.
         /// </summary>
-        public static void CopyToСlipboard(DataGridView dgv)
+        public static void CopyToClipboard(DataGridView dgv)
         {
             Clipboard.SetText(GetText(dgv, "\t"));
         }

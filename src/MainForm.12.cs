@@ -82,8 +82,8 @@ namespace myTradesHistory
             this.posclosevalueDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tradecurrencyDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.posaccruedintDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.зщыexchangecomissionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.зщыbrokercomissionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.posexchangecomissionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.posbrokercomissionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.posprofitDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pospercprofitDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pospaymentDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -577,7 +577,7 @@ namespace myTradesHistory
             this.ChartQuotes_Config_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DGVContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ExportDGVContextMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.СlipboardDGVContextMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.ClipboardDGVContextMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.SaveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.OpenFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.TradesImportBackgroundWorker = new System.ComponentModel.BackgroundWorker();

@@ -622,8 +622,8 @@ namespace myTradesHistory {
             this.posclosevalueDataGridViewTextBoxColumn,
             this.tradecurrencyDataGridViewTextBoxColumn,
             this.posaccruedintDataGridViewTextBoxColumn,
-            this.зщыexchangecomissionDataGridViewTextBoxColumn,
-            this.зщыbrokercomissionDataGridViewTextBoxColumn,
+            this.posexchangecomissionDataGridViewTextBoxColumn,
+            this.posbrokercomissionDataGridViewTextBoxColumn,
             this.posprofitDataGridViewTextBoxColumn,
             this.pospercprofitDataGridViewTextBoxColumn,
             this.pospaymentDataGridViewTextBoxColumn,
@@ -759,30 +759,30 @@ namespace myTradesHistory {
             this.posaccruedintDataGridViewTextBoxColumn.ReadOnly = true;
             this.posaccruedintDataGridViewTextBoxColumn.Visible = false;
             // 
-            // зщыexchangecomissionDataGridViewTextBoxColumn
+            // posexchangecomissionDataGridViewTextBoxColumn
             // 
-            this.зщыexchangecomissionDataGridViewTextBoxColumn.DataPropertyName = "exchange_comission";
+            this.posexchangecomissionDataGridViewTextBoxColumn.DataPropertyName = "exchange_comission";
             dataGridViewCellStyle43.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle43.Format = "N2";
             dataGridViewCellStyle43.NullValue = null;
-            this.зщыexchangecomissionDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle43;
-            this.зщыexchangecomissionDataGridViewTextBoxColumn.HeaderText = "Комиссия биржи";
-            this.зщыexchangecomissionDataGridViewTextBoxColumn.Name = "зщыexchangecomissionDataGridViewTextBoxColumn";
-            this.зщыexchangecomissionDataGridViewTextBoxColumn.ReadOnly = true;
-            this.зщыexchangecomissionDataGridViewTextBoxColumn.Visible = false;
+            this.posexchangecomissionDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle43;
+            this.posexchangecomissionDataGridViewTextBoxColumn.HeaderText = "Комиссия биржи";
+            this.posexchangecomissionDataGridViewTextBoxColumn.Name = "зщыexchangecomissionDataGridViewTextBoxColumn";
+            this.posexchangecomissionDataGridViewTextBoxColumn.ReadOnly = true;
+            this.posexchangecomissionDataGridViewTextBoxColumn.Visible = false;
             // 
-            // зщыbrokercomissionDataGridViewTextBoxColumn
+            // posbrokercomissionDataGridViewTextBoxColumn
             // 
-            this.зщыbrokercomissionDataGridViewTextBoxColumn.DataPropertyName = "broker_comission";
+            this.posbrokercomissionDataGridViewTextBoxColumn.DataPropertyName = "broker_comission";
             dataGridViewCellStyle44.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle44.Format = "N2";
             dataGridViewCellStyle44.NullValue = null;
-            this.зщыbrokercomissionDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle44;
-            this.зщыbrokercomissionDataGridViewTextBoxColumn.HeaderText = "Комиссия брокера";
-            this.зщыbrokercomissionDataGridViewTextBoxColumn.Name = "зщыbrokercomissionDataGridViewTextBoxColumn";
-            this.зщыbrokercomissionDataGridViewTextBoxColumn.ReadOnly = true;
-            this.зщыbrokercomissionDataGridViewTextBoxColumn.Visible = false;
-            this.зщыbrokercomissionDataGridViewTextBoxColumn.Width = 65;
+            this.posbrokercomissionDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle44;
+            this.posbrokercomissionDataGridViewTextBoxColumn.HeaderText = "Комиссия брокера";
+            this.posbrokercomissionDataGridViewTextBoxColumn.Name = "зщыbrokercomissionDataGridViewTextBoxColumn";
+            this.posbrokercomissionDataGridViewTextBoxColumn.ReadOnly = true;
+            this.posbrokercomissionDataGridViewTextBoxColumn.Visible = false;
+            this.posbrokercomissionDataGridViewTextBoxColumn.Width = 65;
             // 
             // posprofitDataGridViewTextBoxColumn
             // 

@@ -539,7 +539,7 @@ namespace myTradesHistory
             // 
             this.DGVContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.ExportDGVContextMenu,
-                this.СlipboardDGVContextMenu});
+                this.ClipboardDGVContextMenu});
             this.DGVContextMenu.Name = "DGVContextMenu";
             this.DGVContextMenu.Size = new System.Drawing.Size(232, 48);
             // 
@@ -551,13 +551,13 @@ namespace myTradesHistory
             this.ExportDGVContextMenu.Text = "Экспорт таблицы";
             this.ExportDGVContextMenu.Click += new EventHandler(ExportDGVContextMenu_Click);
             // 
-            // СlipboardDGVContextMenu
+            // ClipboardDGVContextMenu
             // 
-            this.СlipboardDGVContextMenu.Image = global::myTradesHistory.Properties.Resources.copy_to_clipboard_16x16;
-            this.СlipboardDGVContextMenu.Name = "СlipboardDGVContextMenu";
-            this.СlipboardDGVContextMenu.Size = new System.Drawing.Size(231, 22);
-            this.СlipboardDGVContextMenu.Text = "Копировать в буфер обмена";
-            this.СlipboardDGVContextMenu.Click += new EventHandler(СlipboardDGVContextMenu_Click);
+            this.ClipboardDGVContextMenu.Image = global::myTradesHistory.Properties.Resources.copy_to_clipboard_16x16;
+            this.ClipboardDGVContextMenu.Name = "ClipboardDGVContextMenu";
+            this.ClipboardDGVContextMenu.Size = new System.Drawing.Size(231, 22);
+            this.ClipboardDGVContextMenu.Text = "Копировать в буфер обмена";
+            this.ClipboardDGVContextMenu.Click += new EventHandler(ClipboardDGVContextMenu_Click);
             //
             // SaveFileDialog
             //
@@ -656,7 +656,7 @@ namespace myTradesHistory
             this.ClipboardTradesToolStripMenuItem.Name = "ClipboardTradesToolStripMenuItem";
             this.ClipboardTradesToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
             this.ClipboardTradesToolStripMenuItem.Text = "Копировать в буфер обмена";
-            this.ClipboardTradesToolStripMenuItem.Click += new EventHandler(this.СlipboardTradesContextMenu_Click);
+            this.ClipboardTradesToolStripMenuItem.Click += new EventHandler(this.ClipboardTradesContextMenu_Click);
             //
             // MoneyContextMenuStrip
             //
@@ -728,7 +728,7 @@ namespace myTradesHistory
             this.ClipboardMoneyToolStripMenuItem.Name = "ClipboardMoneyToolStripMenuItem";
             this.ClipboardMoneyToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
             this.ClipboardMoneyToolStripMenuItem.Text = "Копировать в буфер обмена";
-            this.ClipboardMoneyToolStripMenuItem.Click += new EventHandler(this.СlipboardMoneyContextMenu_Click);
+            this.ClipboardMoneyToolStripMenuItem.Click += new EventHandler(this.ClipboardMoneyContextMenu_Click);
             //
             // MoneyImportBackgroundWorker
             //
@@ -842,7 +842,7 @@ namespace myTradesHistory
             this.ClipboardSecuritiesToolStripMenuItem.Name = "ClipboardSecuritiesToolStripMenuItem";
             this.ClipboardSecuritiesToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
             this.ClipboardSecuritiesToolStripMenuItem.Text = "Копировать в буфер обмена";
-            this.ClipboardSecuritiesToolStripMenuItem.Click += new EventHandler(this.СlipboardSecuritiesContextMenu_Click);
+            this.ClipboardSecuritiesToolStripMenuItem.Click += new EventHandler(this.ClipboardSecuritiesContextMenu_Click);
             //
             // PaymentsContextMenuStrip
             //
@@ -899,7 +899,7 @@ namespace myTradesHistory
             this.ClipboardPaymentsToolStripMenuItem.Name = "ClipboardPaymentsToolStripMenuItem";
             this.ClipboardPaymentsToolStripMenuItem.Size = new System.Drawing.Size(231, 22);
             this.ClipboardPaymentsToolStripMenuItem.Text = "Копировать в буфер обмена";
-            this.ClipboardPaymentsToolStripMenuItem.Click += new EventHandler(this.СlipboardPaymentsContextMenu_Click);
+            this.ClipboardPaymentsToolStripMenuItem.Click += new EventHandler(this.ClipboardPaymentsContextMenu_Click);
             //
             // PaymentsImportBackgroundWorker
             //

@@ -9,7 +9,7 @@ namespace myTradesHistory
     public partial class MainForm : Form
     {
         /// <summary>
-        /// The flag tells dbСommissions_PropertyChanged that the next change comes from the user.
+        /// The flag tells dbCommissions_PropertyChanged that the next change comes from the user.
         /// </summary>
         private void CommissionsDGV_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
@@ -26,7 +26,7 @@ namespace myTradesHistory
         /// worker thread, so only the record of the row being edited is written, and only once
         /// an edit was begun.
         /// </summary>
-        private void dbСommissions_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void dbCommissions_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (!isCommissionsCellBeginEdit || CommissionsDGV.CurrentRow?.DataBoundItem != sender)
                 return;

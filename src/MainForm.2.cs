@@ -127,7 +127,7 @@ namespace myTradesHistory
             dbPositionsBS.PositionChanged += new EventHandler(dbPositionsBS_PositionChanged);
             dbDealsBS.PositionChanged += new EventHandler(dbDealsBS_PositionChanged);
 
-            dbCommission.PropertyChanged += new PropertyChangedEventHandler(this.dbСommissions_PropertyChanged);
+            dbCommission.PropertyChanged += new PropertyChangedEventHandler(this.dbCommissions_PropertyChanged);
 
             dbMoney.PropertyChanged += new PropertyChangedEventHandler(this.dbMoney_PropertyChanged);
 

@@ -721,7 +721,7 @@ namespace myTradesHistory
             this.ChartYield.Size = new System.Drawing.Size(406, 128);
             this.ChartYield.TabIndex = 4;
             this.ChartYield.Text = "График капитала";
-            this.ChartYield.AxisViewChanged += new System.EventHandler<System.Windows.Forms.DataVisualization.Charting.ViewEventArgs>(this.ChartYiled_AxisViewChanged);
+            this.ChartYield.AxisViewChanged += new System.EventHandler<System.Windows.Forms.DataVisualization.Charting.ViewEventArgs>(this.ChartYield_AxisViewChanged);
             
             this.ChartYieldContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ChartYield_Period_MenuItem,

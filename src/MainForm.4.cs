@@ -151,7 +151,7 @@ namespace myTradesHistory
             DataGridView.HitTestInfo info = dgv.HitTest(e.X, e.Y);
 
             ExportDGVContextMenu.Tag = dgv;
-            СlipboardDGVContextMenu.Tag = dgv;
+            ClipboardDGVContextMenu.Tag = dgv;
 
             // Header clicks are excluded so the menu does not appear over column headers.
             if (e.Button == MouseButtons.Right && info.Type != DataGridViewHitTestType.ColumnHeader)
@@ -174,12 +174,12 @@ namespace myTradesHistory
             }
         }
 
-        private void СlipboardDGVContextMenu_Click(object sender, EventArgs e)
+        private void ClipboardDGVContextMenu_Click(object sender, EventArgs e)
         {
-            if (СlipboardDGVContextMenu.Tag is DataGridView)
+            if (ClipboardDGVContextMenu.Tag is DataGridView)
             {
-                DataGridView sdgv = СlipboardDGVContextMenu.Tag as DataGridView;
-                DataGridViewHelper.CopyToСlipboard(sdgv);
+                DataGridView sdgv = ClipboardDGVContextMenu.Tag as DataGridView;
+                DataGridViewHelper.CopyToClipboard(sdgv);
             }
         }
 
@@ -393,12 +393,12 @@ namespace myTradesHistory
             }
         }
 
-        private void СlipboardTradesContextMenu_Click(object sender, EventArgs e)
+        private void ClipboardTradesContextMenu_Click(object sender, EventArgs e)
         {
             if (ClipboardTradesToolStripMenuItem.Tag is DataGridView)
             {
                 DataGridView dgv = ClipboardTradesToolStripMenuItem.Tag as DataGridView;
-                DataGridViewHelper.CopyToСlipboard(dgv);
+                DataGridViewHelper.CopyToClipboard(dgv);
             }
         }
 
@@ -519,12 +519,12 @@ namespace myTradesHistory
             }
         }
 
-        private void СlipboardPaymentsContextMenu_Click(object sender, EventArgs e)
+        private void ClipboardPaymentsContextMenu_Click(object sender, EventArgs e)
         {
             if (ClipboardPaymentsToolStripMenuItem.Tag is DataGridView)
             {
                 DataGridView dgv = ClipboardPaymentsToolStripMenuItem.Tag as DataGridView;
-                DataGridViewHelper.CopyToСlipboard(dgv);
+                DataGridViewHelper.CopyToClipboard(dgv);
             }
         }
 

@@ -17,13 +17,13 @@ namespace myTradesHistory
 {
     public partial class MainForm : Form
     {
-        private void СlipboardSecuritiesContextMenu_Click(object sender, EventArgs e) 
+        private void ClipboardSecuritiesContextMenu_Click(object sender, EventArgs e) 
         {
             // The Tag is set when the context menu opens. Before that it is not a grid, and the
             // click does nothing.
             if (ClipboardSecuritiesToolStripMenuItem.Tag is DataGridView)
             {            
-                DataGridViewHelper.CopyToСlipboard(ClipboardSecuritiesToolStripMenuItem.Tag as DataGridView);
+                DataGridViewHelper.CopyToClipboard(ClipboardSecuritiesToolStripMenuItem.Tag as DataGridView);
             }
         }
         private void ShowMoneyContextMenu_MouseDown(object sender, MouseEventArgs e)
@@ -165,11 +165,11 @@ namespace myTradesHistory
                 DataGridViewHelper.ExportToCSV(dgv, SaveFileDialog);
             }            
         }
-        private void СlipboardMoneyContextMenu_Click(object sender, EventArgs e)
+        private void ClipboardMoneyContextMenu_Click(object sender, EventArgs e)
         {
             if (ClipboardMoneyToolStripMenuItem.Tag is DataGridView)
             {
-                DataGridViewHelper.CopyToСlipboard(ClipboardMoneyToolStripMenuItem.Tag as DataGridView);
+                DataGridViewHelper.CopyToClipboard(ClipboardMoneyToolStripMenuItem.Tag as DataGridView);
             }                      
         }
         private void PositionsShowAllToolStripButton_Click(object sender, EventArgs e)

@@ -631,7 +631,7 @@ namespace myTradesHistory
             if ((Area.AxisX.ScaleView.Position != new_position) || changed)
             {
                 Area.AxisX.ScaleView.Position = new_position;
-                ChartYiled_Change_YAxisScale();
+                ChartYield_Change_YAxisScale();
             }
         }
 
@@ -678,7 +678,7 @@ namespace myTradesHistory
             var new_position = old_center - (new_value / 2d);
             if (new_position < 0d) { new_position = 0d; }
             else if ((Area.AxisX.Maximum - Area.AxisX.ScaleView.Size) < new_position) { new_position = Area.AxisX.Maximum - Area.AxisX.ScaleView.Size; }
-            if ((Area.AxisX.ScaleView.Position != new_position) || changed) { Area.AxisX.ScaleView.Position = new_position; ChartYiled_Change_YAxisScale(); }
+            if ((Area.AxisX.ScaleView.Position != new_position) || changed) { Area.AxisX.ScaleView.Position = new_position; ChartYield_Change_YAxisScale(); }
         }
         #endregion
     }

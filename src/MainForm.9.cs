@@ -11,7 +11,7 @@ namespace myTradesHistory {
         /// height. Points are picked by index (Skip(start)), so the X view values must match point
         /// indexes. Empty (NaN) points are ignored.
         /// </summary>
-        private void ChartYiled_Change_YAxisScale() {
+        private void ChartYield_Change_YAxisScale() {
             var Area = ChartYield.ChartAreas[0];
             int start = (int)Area.AxisX.ScaleView.ViewMinimum;
             int end = (int)Area.AxisX.ScaleView.ViewMaximum;
@@ -60,12 +60,12 @@ namespace myTradesHistory {
             }
         }
 
-        private void ChartYiled_AxisViewChanged(object sender, ViewEventArgs e) {
+        private void ChartYield_AxisViewChanged(object sender, ViewEventArgs e) {
             // Only X-axis changes in the first chart area trigger a Y refit; Y view changes are
             // ignored here.
             if (e.Axis.AxisName == AxisName.X) {
                 if (ChartYield.ChartAreas.IndexOf(e.ChartArea) == 0) {
-                    ChartYiled_Change_YAxisScale();
+                    ChartYield_Change_YAxisScale();
                 }
             }
         }
@@ -87,14 +87,14 @@ namespace myTradesHistory {
                 } else {
                     axisX.ScaleView.Position += coef;
                 }
-                ChartYiled_Change_YAxisScale();
+                ChartYield_Change_YAxisScale();
             } else if (e.Delta < 0) {
                 if ((axisX.ScaleView.Position - coef) < axisX.Minimum) {
                     axisX.ScaleView.Position = axisX.Minimum;
                 } else {
                     axisX.ScaleView.Position -= coef;
                 }
-                ChartYiled_Change_YAxisScale();
+                ChartYield_Change_YAxisScale();
             }
         }
 

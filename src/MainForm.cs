@@ -173,7 +173,7 @@ namespace myTradesHistory
         private ToolStripButton CommissionsUpdateToolStripButton;
         private ContextMenuStrip DGVContextMenu;
         private ToolStripMenuItem ExportDGVContextMenu;
-        private ToolStripMenuItem СlipboardDGVContextMenu;
+        private ToolStripMenuItem ClipboardDGVContextMenu;
         private SaveFileDialog SaveFileDialog;
         private ToolStripSeparator toolStripSeparator11;
         private ToolStripButton TradesExportButton;
@@ -421,8 +421,8 @@ namespace myTradesHistory
         private DataGridViewTextBoxColumn posclosevalueDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn tradecurrencyDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn posaccruedintDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn зщыexchangecomissionDataGridViewTextBoxColumn;
-        private DataGridViewTextBoxColumn зщыbrokercomissionDataGridViewTextBoxColumn;
+        private DataGridViewTextBoxColumn posexchangecomissionDataGridViewTextBoxColumn;
+        private DataGridViewTextBoxColumn posbrokercomissionDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn posprofitDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn pospercprofitDataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn pospaymentDataGridViewTextBoxColumn;
