@@ -11,57 +11,57 @@ namespace myTradesHistory
         /// </summary>
         private void InitializeComponentPart6()
         {
-            System.Windows.Forms.DataGridViewCellStyle wp = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wq = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wr = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle ws = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wt = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wu = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wv = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle ww = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wx = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wy = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle wz = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xa = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xb = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xc = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xd = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xe = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xf = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xg = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xh = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xi = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xj = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xk = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xl = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xm = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xn = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xo = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xp = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xq = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xr = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xs = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xt = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xu = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xv = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xw = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xx = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xy = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle xz = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle ya = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle yb = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle yc = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle yd = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle ye = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle yf = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataVisualization.Charting.ChartArea yg = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
-            System.Windows.Forms.DataVisualization.Charting.ChartArea yh = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
-            System.Windows.Forms.DataVisualization.Charting.Legend yi = new System.Windows.Forms.DataVisualization.Charting.Legend();
-            System.Windows.Forms.DataVisualization.Charting.Series yj = new System.Windows.Forms.DataVisualization.Charting.Series();
-            System.Windows.Forms.DataVisualization.Charting.Series yk = new System.Windows.Forms.DataVisualization.Charting.Series();
-            System.Windows.Forms.DataVisualization.Charting.Series yl = new System.Windows.Forms.DataVisualization.Charting.Series();
-            System.Windows.Forms.DataVisualization.Charting.Series ym = new System.Windows.Forms.DataVisualization.Charting.Series();
-            System.Windows.Forms.DataVisualization.Charting.Series yn = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleAvProfitLossSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleExchangeComSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleBrokerComSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleDealsCountSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleLongCountSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleShortDealsSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleProfitDealsSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleLossDealsSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleProfitLossDealsSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleProfitDealsSumSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleLossDealsSumSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxProfitDealSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxLossDealSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxProfitPercDealSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxLossPercDealSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleKoefProfitLossSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleKoefProfitabilitySec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleTurnoverSec = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleResultsAccountAlt = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleResultsAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleIncomeAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleProfitAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStylePaymentAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleAvProfitAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleAvLossAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleAvProfitLossAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleExchangeComAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleBrokerComAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleDealsCountAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleLongCountAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleShortDealsAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleProfitDealsAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleLossDealsAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleProfitLossDealsAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleProfitDealsSumAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleLossDealsSumAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxProfitDealAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxLossDealAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxProfitPercDealAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleMaxLossPercDealAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleKoefProfitLossAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleKoefProfitabilityAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleTurnoverAccount = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartAreaQuotesPrice = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartAreaQuotesVolume = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legendQuotes = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            System.Windows.Forms.DataVisualization.Charting.Series seriesQuotesPrice = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.Series seriesQuotesLinePrice = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.Series seriesQuotesTypicalPrice = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.Series seriesQuotesMedianPrice = new System.Windows.Forms.DataVisualization.Charting.Series();
+            System.Windows.Forms.DataVisualization.Charting.Series seriesQuotesVolume = new System.Windows.Forms.DataVisualization.Charting.Series();
             // 
             // avlossDataGridViewTextBoxColumn1
             // 
@@ -72,10 +72,10 @@ namespace myTradesHistory
             // avprofitlossrateDataGridViewTextBoxColumn1
             // 
             this.avprofitlossrateDataGridViewTextBoxColumn1.DataPropertyName = "av_profitloss_rate";
-            wp.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wp.Format = "N1";
-            wp.NullValue = null;
-            this.avprofitlossrateDataGridViewTextBoxColumn1.DefaultCellStyle = wp;
+            dataGridViewCellStyleAvProfitLossSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleAvProfitLossSec.Format = "N1";
+            dataGridViewCellStyleAvProfitLossSec.NullValue = null;
+            this.avprofitlossrateDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleAvProfitLossSec;
             this.avprofitlossrateDataGridViewTextBoxColumn1.HeaderText = "Ср. прибыль / Ср. убыток";
             this.avprofitlossrateDataGridViewTextBoxColumn1.Name = "avprofitlossrateDataGridViewTextBoxColumn1";
             this.avprofitlossrateDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -84,10 +84,10 @@ namespace myTradesHistory
             // exchangecomissionDataGridViewTextBoxColumn7
             // 
             this.exchangecomissionDataGridViewTextBoxColumn7.DataPropertyName = "exchange_comission";
-            wq.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wq.Format = "N3";
-            wq.NullValue = null;
-            this.exchangecomissionDataGridViewTextBoxColumn7.DefaultCellStyle = wq;
+            dataGridViewCellStyleExchangeComSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleExchangeComSec.Format = "N3";
+            dataGridViewCellStyleExchangeComSec.NullValue = null;
+            this.exchangecomissionDataGridViewTextBoxColumn7.DefaultCellStyle = dataGridViewCellStyleExchangeComSec;
             this.exchangecomissionDataGridViewTextBoxColumn7.HeaderText = "Комиссия биржи";
             this.exchangecomissionDataGridViewTextBoxColumn7.Name = "exchangecomissionDataGridViewTextBoxColumn7";
             this.exchangecomissionDataGridViewTextBoxColumn7.ReadOnly = true;
@@ -95,10 +95,10 @@ namespace myTradesHistory
             // brokercomissionDataGridViewTextBoxColumn7
             // 
             this.brokercomissionDataGridViewTextBoxColumn7.DataPropertyName = "broker_comission";
-            wr.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wr.Format = "N3";
-            wr.NullValue = null;
-            this.brokercomissionDataGridViewTextBoxColumn7.DefaultCellStyle = wr;
+            dataGridViewCellStyleBrokerComSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleBrokerComSec.Format = "N3";
+            dataGridViewCellStyleBrokerComSec.NullValue = null;
+            this.brokercomissionDataGridViewTextBoxColumn7.DefaultCellStyle = dataGridViewCellStyleBrokerComSec;
             this.brokercomissionDataGridViewTextBoxColumn7.HeaderText = "Комиссия брокера";
             this.brokercomissionDataGridViewTextBoxColumn7.Name = "brokercomissionDataGridViewTextBoxColumn7";
             this.brokercomissionDataGridViewTextBoxColumn7.ReadOnly = true;
@@ -106,10 +106,10 @@ namespace myTradesHistory
             // dealscountDataGridViewTextBoxColumn1
             // 
             this.dealscountDataGridViewTextBoxColumn1.DataPropertyName = "deals_count";
-            ws.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            ws.Format = "N0";
-            ws.NullValue = null;
-            this.dealscountDataGridViewTextBoxColumn1.DefaultCellStyle = ws;
+            dataGridViewCellStyleDealsCountSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleDealsCountSec.Format = "N0";
+            dataGridViewCellStyleDealsCountSec.NullValue = null;
+            this.dealscountDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleDealsCountSec;
             this.dealscountDataGridViewTextBoxColumn1.HeaderText = "Трейды";
             this.dealscountDataGridViewTextBoxColumn1.Name = "dealscountDataGridViewTextBoxColumn1";
             this.dealscountDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -118,10 +118,10 @@ namespace myTradesHistory
             // longcountDataGridViewTextBoxColumn1
             // 
             this.longcountDataGridViewTextBoxColumn1.DataPropertyName = "long_count";
-            wt.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wt.Format = "N0";
-            wt.NullValue = null;
-            this.longcountDataGridViewTextBoxColumn1.DefaultCellStyle = wt;
+            dataGridViewCellStyleLongCountSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleLongCountSec.Format = "N0";
+            dataGridViewCellStyleLongCountSec.NullValue = null;
+            this.longcountDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleLongCountSec;
             this.longcountDataGridViewTextBoxColumn1.HeaderText = "Лонг";
             this.longcountDataGridViewTextBoxColumn1.Name = "longcountDataGridViewTextBoxColumn1";
             this.longcountDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -130,10 +130,10 @@ namespace myTradesHistory
             // shortcountDataGridViewTextBoxColumn1
             // 
             this.shortcountDataGridViewTextBoxColumn1.DataPropertyName = "short_count";
-            wu.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wu.Format = "N0";
-            wu.NullValue = null;
-            this.shortcountDataGridViewTextBoxColumn1.DefaultCellStyle = wu;
+            dataGridViewCellStyleShortDealsSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleShortDealsSec.Format = "N0";
+            dataGridViewCellStyleShortDealsSec.NullValue = null;
+            this.shortcountDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleShortDealsSec;
             this.shortcountDataGridViewTextBoxColumn1.HeaderText = "Шорт";
             this.shortcountDataGridViewTextBoxColumn1.Name = "shortcountDataGridViewTextBoxColumn1";
             this.shortcountDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -142,10 +142,10 @@ namespace myTradesHistory
             // profitdealsDataGridViewTextBoxColumn1
             // 
             this.profitdealsDataGridViewTextBoxColumn1.DataPropertyName = "profit_deals";
-            wv.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wv.Format = "N0";
-            wv.NullValue = null;
-            this.profitdealsDataGridViewTextBoxColumn1.DefaultCellStyle = wv;
+            dataGridViewCellStyleProfitDealsSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleProfitDealsSec.Format = "N0";
+            dataGridViewCellStyleProfitDealsSec.NullValue = null;
+            this.profitdealsDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleProfitDealsSec;
             this.profitdealsDataGridViewTextBoxColumn1.HeaderText = "Прибыльные трейды";
             this.profitdealsDataGridViewTextBoxColumn1.Name = "profitdealsDataGridViewTextBoxColumn1";
             this.profitdealsDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -154,10 +154,10 @@ namespace myTradesHistory
             // lossdealsDataGridViewTextBoxColumn1
             // 
             this.lossdealsDataGridViewTextBoxColumn1.DataPropertyName = "loss_deals";
-            ww.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            ww.Format = "N0";
-            ww.NullValue = null;
-            this.lossdealsDataGridViewTextBoxColumn1.DefaultCellStyle = ww;
+            dataGridViewCellStyleLossDealsSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleLossDealsSec.Format = "N0";
+            dataGridViewCellStyleLossDealsSec.NullValue = null;
+            this.lossdealsDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleLossDealsSec;
             this.lossdealsDataGridViewTextBoxColumn1.HeaderText = "Убыточные трейды";
             this.lossdealsDataGridViewTextBoxColumn1.Name = "lossdealsDataGridViewTextBoxColumn1";
             this.lossdealsDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -166,8 +166,8 @@ namespace myTradesHistory
             // profitlossrateDataGridViewTextBoxColumn1
             // 
             this.profitlossrateDataGridViewTextBoxColumn1.DataPropertyName = "profitloss_rate";
-            wx.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            this.profitlossrateDataGridViewTextBoxColumn1.DefaultCellStyle = wx;
+            dataGridViewCellStyleProfitLossDealsSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.profitlossrateDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleProfitLossDealsSec;
             this.profitlossrateDataGridViewTextBoxColumn1.HeaderText = "Прибыльные (%) / Убыточные (%)";
             this.profitlossrateDataGridViewTextBoxColumn1.Name = "profitlossrateDataGridViewTextBoxColumn1";
             this.profitlossrateDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -176,10 +176,10 @@ namespace myTradesHistory
             // profitdealssumDataGridViewTextBoxColumn1
             // 
             this.profitdealssumDataGridViewTextBoxColumn1.DataPropertyName = "profit_deals_sum";
-            wy.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wy.Format = "N2";
-            wy.NullValue = null;
-            this.profitdealssumDataGridViewTextBoxColumn1.DefaultCellStyle = wy;
+            dataGridViewCellStyleProfitDealsSumSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleProfitDealsSumSec.Format = "N2";
+            dataGridViewCellStyleProfitDealsSumSec.NullValue = null;
+            this.profitdealssumDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleProfitDealsSumSec;
             this.profitdealssumDataGridViewTextBoxColumn1.HeaderText = "Сумма прибыльных";
             this.profitdealssumDataGridViewTextBoxColumn1.Name = "profitdealssumDataGridViewTextBoxColumn1";
             this.profitdealssumDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -187,10 +187,10 @@ namespace myTradesHistory
             // lossdealssumDataGridViewTextBoxColumn1
             // 
             this.lossdealssumDataGridViewTextBoxColumn1.DataPropertyName = "loss_deals_sum";
-            wz.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            wz.Format = "N2";
-            wz.NullValue = null;
-            this.lossdealssumDataGridViewTextBoxColumn1.DefaultCellStyle = wz;
+            dataGridViewCellStyleLossDealsSumSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleLossDealsSumSec.Format = "N2";
+            dataGridViewCellStyleLossDealsSumSec.NullValue = null;
+            this.lossdealssumDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleLossDealsSumSec;
             this.lossdealssumDataGridViewTextBoxColumn1.HeaderText = "Сумма убыточных";
             this.lossdealssumDataGridViewTextBoxColumn1.Name = "lossdealssumDataGridViewTextBoxColumn1";
             this.lossdealssumDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -198,10 +198,10 @@ namespace myTradesHistory
             // maxprofitdealDataGridViewTextBoxColumn1
             // 
             this.maxprofitdealDataGridViewTextBoxColumn1.DataPropertyName = "max_profit_deal";
-            xa.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xa.Format = "N2";
-            xa.NullValue = null;
-            this.maxprofitdealDataGridViewTextBoxColumn1.DefaultCellStyle = xa;
+            dataGridViewCellStyleMaxProfitDealSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxProfitDealSec.Format = "N2";
+            dataGridViewCellStyleMaxProfitDealSec.NullValue = null;
+            this.maxprofitdealDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleMaxProfitDealSec;
             this.maxprofitdealDataGridViewTextBoxColumn1.HeaderText = "Макс. прибыль за трейд";
             this.maxprofitdealDataGridViewTextBoxColumn1.Name = "maxprofitdealDataGridViewTextBoxColumn1";
             this.maxprofitdealDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -209,10 +209,10 @@ namespace myTradesHistory
             // maxlossdealDataGridViewTextBoxColumn1
             // 
             this.maxlossdealDataGridViewTextBoxColumn1.DataPropertyName = "max_loss_deal";
-            xb.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xb.Format = "N2";
-            xb.NullValue = null;
-            this.maxlossdealDataGridViewTextBoxColumn1.DefaultCellStyle = xb;
+            dataGridViewCellStyleMaxLossDealSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxLossDealSec.Format = "N2";
+            dataGridViewCellStyleMaxLossDealSec.NullValue = null;
+            this.maxlossdealDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleMaxLossDealSec;
             this.maxlossdealDataGridViewTextBoxColumn1.HeaderText = "Макс. убыток за трейд";
             this.maxlossdealDataGridViewTextBoxColumn1.Name = "maxlossdealDataGridViewTextBoxColumn1";
             this.maxlossdealDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -220,10 +220,10 @@ namespace myTradesHistory
             // maxprofitpercdealDataGridViewTextBoxColumn1
             // 
             this.maxprofitpercdealDataGridViewTextBoxColumn1.DataPropertyName = "max_profit_perc_deal";
-            xc.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xc.Format = "N1";
-            xc.NullValue = null;
-            this.maxprofitpercdealDataGridViewTextBoxColumn1.DefaultCellStyle = xc;
+            dataGridViewCellStyleMaxProfitPercDealSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxProfitPercDealSec.Format = "N1";
+            dataGridViewCellStyleMaxProfitPercDealSec.NullValue = null;
+            this.maxprofitpercdealDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleMaxProfitPercDealSec;
             this.maxprofitpercdealDataGridViewTextBoxColumn1.HeaderText = "Макс. прибыль за трейд, %";
             this.maxprofitpercdealDataGridViewTextBoxColumn1.Name = "maxprofitpercdealDataGridViewTextBoxColumn1";
             this.maxprofitpercdealDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -232,10 +232,10 @@ namespace myTradesHistory
             // maxlosspercdealDataGridViewTextBoxColumn1
             // 
             this.maxlosspercdealDataGridViewTextBoxColumn1.DataPropertyName = "max_loss_perc_deal";
-            xd.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xd.Format = "N1";
-            xd.NullValue = null;
-            this.maxlosspercdealDataGridViewTextBoxColumn1.DefaultCellStyle = xd;
+            dataGridViewCellStyleMaxLossPercDealSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxLossPercDealSec.Format = "N1";
+            dataGridViewCellStyleMaxLossPercDealSec.NullValue = null;
+            this.maxlosspercdealDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleMaxLossPercDealSec;
             this.maxlosspercdealDataGridViewTextBoxColumn1.HeaderText = "Макс. убыток за трейд, %";
             this.maxlosspercdealDataGridViewTextBoxColumn1.Name = "maxlosspercdealDataGridViewTextBoxColumn1";
             this.maxlosspercdealDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -244,10 +244,10 @@ namespace myTradesHistory
             // koefprofitlossDataGridViewTextBoxColumn1
             // 
             this.koefprofitlossDataGridViewTextBoxColumn1.DataPropertyName = "koef_profit_loss";
-            xe.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xe.Format = "N2";
-            xe.NullValue = null;
-            this.koefprofitlossDataGridViewTextBoxColumn1.DefaultCellStyle = xe;
+            dataGridViewCellStyleKoefProfitLossSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleKoefProfitLossSec.Format = "N2";
+            dataGridViewCellStyleKoefProfitLossSec.NullValue = null;
+            this.koefprofitlossDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleKoefProfitLossSec;
             this.koefprofitlossDataGridViewTextBoxColumn1.HeaderText = "Коэф. прибыль / убыток";
             this.koefprofitlossDataGridViewTextBoxColumn1.Name = "koefprofitlossDataGridViewTextBoxColumn1";
             this.koefprofitlossDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -256,10 +256,10 @@ namespace myTradesHistory
             // koefprofitabilityDataGridViewTextBoxColumn1
             // 
             this.koefprofitabilityDataGridViewTextBoxColumn1.DataPropertyName = "koef_profitability";
-            xf.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xf.Format = "N2";
-            xf.NullValue = null;
-            this.koefprofitabilityDataGridViewTextBoxColumn1.DefaultCellStyle = xf;
+            dataGridViewCellStyleKoefProfitabilitySec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleKoefProfitabilitySec.Format = "N2";
+            dataGridViewCellStyleKoefProfitabilitySec.NullValue = null;
+            this.koefprofitabilityDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleKoefProfitabilitySec;
             this.koefprofitabilityDataGridViewTextBoxColumn1.HeaderText = "Коэф. прибыльности";
             this.koefprofitabilityDataGridViewTextBoxColumn1.Name = "koefprofitabilityDataGridViewTextBoxColumn1";
             this.koefprofitabilityDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -267,10 +267,10 @@ namespace myTradesHistory
             // turnoverDataGridViewTextBoxColumn2
             // 
             this.turnoverDataGridViewTextBoxColumn2.DataPropertyName = "turnover";
-            xg.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xg.Format = "N2";
-            xg.NullValue = null;
-            this.turnoverDataGridViewTextBoxColumn2.DefaultCellStyle = xg;
+            dataGridViewCellStyleTurnoverSec.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleTurnoverSec.Format = "N2";
+            dataGridViewCellStyleTurnoverSec.NullValue = null;
+            this.turnoverDataGridViewTextBoxColumn2.DefaultCellStyle = dataGridViewCellStyleTurnoverSec;
             this.turnoverDataGridViewTextBoxColumn2.HeaderText = "Оборот";
             this.turnoverDataGridViewTextBoxColumn2.Name = "turnoverDataGridViewTextBoxColumn2";
             this.turnoverDataGridViewTextBoxColumn2.ReadOnly = true;
@@ -285,20 +285,20 @@ namespace myTradesHistory
             this.ResAccountsDGV.AllowUserToDeleteRows = false;
             this.ResAccountsDGV.AllowUserToOrderColumns = true;
             this.ResAccountsDGV.AllowUserToResizeRows = false;
-            xh.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.ResAccountsDGV.AlternatingRowsDefaultCellStyle = xh;
+            dataGridViewCellStyleResultsAccountAlt.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.ResAccountsDGV.AlternatingRowsDefaultCellStyle = dataGridViewCellStyleResultsAccountAlt;
             this.ResAccountsDGV.AutoGenerateColumns = false;
             this.ResAccountsDGV.BackgroundColor = System.Drawing.SystemColors.Window;
             this.ResAccountsDGV.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.ResAccountsDGV.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
-            xi.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            xi.BackColor = System.Drawing.SystemColors.HighlightText;
-            xi.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            xi.ForeColor = System.Drawing.SystemColors.WindowText;
-            xi.SelectionBackColor = System.Drawing.SystemColors.HighlightText;
-            xi.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            xi.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.ResAccountsDGV.ColumnHeadersDefaultCellStyle = xi;
+            dataGridViewCellStyleResultsAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyleResultsAccount.BackColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyleResultsAccount.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            dataGridViewCellStyleResultsAccount.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyleResultsAccount.SelectionBackColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyleResultsAccount.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyleResultsAccount.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.ResAccountsDGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyleResultsAccount;
             this.ResAccountsDGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.ResAccountsDGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.accountDataGridViewTextBoxColumn11,
@@ -362,10 +362,10 @@ namespace myTradesHistory
             // incomeDataGridViewTextBoxColumn1
             // 
             this.incomeDataGridViewTextBoxColumn1.DataPropertyName = "income";
-            xj.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xj.Format = "N2";
-            xj.NullValue = null;
-            this.incomeDataGridViewTextBoxColumn1.DefaultCellStyle = xj;
+            dataGridViewCellStyleIncomeAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleIncomeAccount.Format = "N2";
+            dataGridViewCellStyleIncomeAccount.NullValue = null;
+            this.incomeDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleIncomeAccount;
             this.incomeDataGridViewTextBoxColumn1.HeaderText = "Доход";
             this.incomeDataGridViewTextBoxColumn1.Name = "incomeDataGridViewTextBoxColumn1";
             this.incomeDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -374,10 +374,10 @@ namespace myTradesHistory
             // profitDataGridViewTextBoxColumn1
             // 
             this.profitDataGridViewTextBoxColumn1.DataPropertyName = "profit";
-            xk.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xk.Format = "N2";
-            xk.NullValue = null;
-            this.profitDataGridViewTextBoxColumn1.DefaultCellStyle = xk;
+            dataGridViewCellStyleProfitAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleProfitAccount.Format = "N2";
+            dataGridViewCellStyleProfitAccount.NullValue = null;
+            this.profitDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleProfitAccount;
             this.profitDataGridViewTextBoxColumn1.HeaderText = "Прибыль";
             this.profitDataGridViewTextBoxColumn1.Name = "profitDataGridViewTextBoxColumn1";
             this.profitDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -385,10 +385,10 @@ namespace myTradesHistory
             // paymentDataGridViewTextBoxColumn1
             // 
             this.paymentDataGridViewTextBoxColumn1.DataPropertyName = "payment";
-            xl.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xl.Format = "N2";
-            xl.NullValue = null;
-            this.paymentDataGridViewTextBoxColumn1.DefaultCellStyle = xl;
+            dataGridViewCellStylePaymentAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStylePaymentAccount.Format = "N2";
+            dataGridViewCellStylePaymentAccount.NullValue = null;
+            this.paymentDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStylePaymentAccount;
             this.paymentDataGridViewTextBoxColumn1.HeaderText = "Выплаты";
             this.paymentDataGridViewTextBoxColumn1.Name = "paymentDataGridViewTextBoxColumn1";
             this.paymentDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -397,10 +397,10 @@ namespace myTradesHistory
             // avprofitDataGridViewTextBoxColumn
             // 
             this.avprofitDataGridViewTextBoxColumn.DataPropertyName = "av_profit";
-            xm.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xm.Format = "N2";
-            xm.NullValue = null;
-            this.avprofitDataGridViewTextBoxColumn.DefaultCellStyle = xm;
+            dataGridViewCellStyleAvProfitAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleAvProfitAccount.Format = "N2";
+            dataGridViewCellStyleAvProfitAccount.NullValue = null;
+            this.avprofitDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleAvProfitAccount;
             this.avprofitDataGridViewTextBoxColumn.HeaderText = "Ср. прибыль";
             this.avprofitDataGridViewTextBoxColumn.Name = "avprofitDataGridViewTextBoxColumn";
             this.avprofitDataGridViewTextBoxColumn.ReadOnly = true;
@@ -408,10 +408,10 @@ namespace myTradesHistory
             // avlossDataGridViewTextBoxColumn
             // 
             this.avlossDataGridViewTextBoxColumn.DataPropertyName = "av_loss";
-            xn.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xn.Format = "N2";
-            xn.NullValue = null;
-            this.avlossDataGridViewTextBoxColumn.DefaultCellStyle = xn;
+            dataGridViewCellStyleAvLossAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleAvLossAccount.Format = "N2";
+            dataGridViewCellStyleAvLossAccount.NullValue = null;
+            this.avlossDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleAvLossAccount;
             this.avlossDataGridViewTextBoxColumn.HeaderText = "Ср. убыток";
             this.avlossDataGridViewTextBoxColumn.Name = "avlossDataGridViewTextBoxColumn";
             this.avlossDataGridViewTextBoxColumn.ReadOnly = true;
@@ -419,10 +419,10 @@ namespace myTradesHistory
             // avprofitlossrateDataGridViewTextBoxColumn
             // 
             this.avprofitlossrateDataGridViewTextBoxColumn.DataPropertyName = "av_profitloss_rate";
-            xo.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xo.Format = "N1";
-            xo.NullValue = null;
-            this.avprofitlossrateDataGridViewTextBoxColumn.DefaultCellStyle = xo;
+            dataGridViewCellStyleAvProfitLossAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleAvProfitLossAccount.Format = "N1";
+            dataGridViewCellStyleAvProfitLossAccount.NullValue = null;
+            this.avprofitlossrateDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleAvProfitLossAccount;
             this.avprofitlossrateDataGridViewTextBoxColumn.HeaderText = "Ср. прибыль / Ср. убыток";
             this.avprofitlossrateDataGridViewTextBoxColumn.Name = "avprofitlossrateDataGridViewTextBoxColumn";
             this.avprofitlossrateDataGridViewTextBoxColumn.ReadOnly = true;
@@ -431,10 +431,10 @@ namespace myTradesHistory
             // exchangecomissionDataGridViewTextBoxColumn6
             // 
             this.exchangecomissionDataGridViewTextBoxColumn6.DataPropertyName = "exchange_comission";
-            xp.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xp.Format = "N3";
-            xp.NullValue = null;
-            this.exchangecomissionDataGridViewTextBoxColumn6.DefaultCellStyle = xp;
+            dataGridViewCellStyleExchangeComAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleExchangeComAccount.Format = "N3";
+            dataGridViewCellStyleExchangeComAccount.NullValue = null;
+            this.exchangecomissionDataGridViewTextBoxColumn6.DefaultCellStyle = dataGridViewCellStyleExchangeComAccount;
             this.exchangecomissionDataGridViewTextBoxColumn6.HeaderText = "Комиссия биржи";
             this.exchangecomissionDataGridViewTextBoxColumn6.Name = "exchangecomissionDataGridViewTextBoxColumn6";
             this.exchangecomissionDataGridViewTextBoxColumn6.ReadOnly = true;
@@ -442,10 +442,10 @@ namespace myTradesHistory
             // brokercomissionDataGridViewTextBoxColumn6
             // 
             this.brokercomissionDataGridViewTextBoxColumn6.DataPropertyName = "broker_comission";
-            xq.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xq.Format = "N3";
-            xq.NullValue = null;
-            this.brokercomissionDataGridViewTextBoxColumn6.DefaultCellStyle = xq;
+            dataGridViewCellStyleBrokerComAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleBrokerComAccount.Format = "N3";
+            dataGridViewCellStyleBrokerComAccount.NullValue = null;
+            this.brokercomissionDataGridViewTextBoxColumn6.DefaultCellStyle = dataGridViewCellStyleBrokerComAccount;
             this.brokercomissionDataGridViewTextBoxColumn6.HeaderText = "Комиссия брокера";
             this.brokercomissionDataGridViewTextBoxColumn6.Name = "brokercomissionDataGridViewTextBoxColumn6";
             this.brokercomissionDataGridViewTextBoxColumn6.ReadOnly = true;
@@ -453,10 +453,10 @@ namespace myTradesHistory
             // dealscountDataGridViewTextBoxColumn
             // 
             this.dealscountDataGridViewTextBoxColumn.DataPropertyName = "deals_count";
-            xr.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xr.Format = "N0";
-            xr.NullValue = null;
-            this.dealscountDataGridViewTextBoxColumn.DefaultCellStyle = xr;
+            dataGridViewCellStyleDealsCountAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleDealsCountAccount.Format = "N0";
+            dataGridViewCellStyleDealsCountAccount.NullValue = null;
+            this.dealscountDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleDealsCountAccount;
             this.dealscountDataGridViewTextBoxColumn.HeaderText = "Трейды";
             this.dealscountDataGridViewTextBoxColumn.Name = "dealscountDataGridViewTextBoxColumn";
             this.dealscountDataGridViewTextBoxColumn.ReadOnly = true;
@@ -465,10 +465,10 @@ namespace myTradesHistory
             // longcountDataGridViewTextBoxColumn
             // 
             this.longcountDataGridViewTextBoxColumn.DataPropertyName = "long_count";
-            xs.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xs.Format = "N0";
-            xs.NullValue = null;
-            this.longcountDataGridViewTextBoxColumn.DefaultCellStyle = xs;
+            dataGridViewCellStyleLongCountAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleLongCountAccount.Format = "N0";
+            dataGridViewCellStyleLongCountAccount.NullValue = null;
+            this.longcountDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleLongCountAccount;
             this.longcountDataGridViewTextBoxColumn.HeaderText = "Лонг";
             this.longcountDataGridViewTextBoxColumn.Name = "longcountDataGridViewTextBoxColumn";
             this.longcountDataGridViewTextBoxColumn.ReadOnly = true;
@@ -477,10 +477,10 @@ namespace myTradesHistory
             // shortcountDataGridViewTextBoxColumn
             // 
             this.shortcountDataGridViewTextBoxColumn.DataPropertyName = "short_count";
-            xt.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xt.Format = "N0";
-            xt.NullValue = null;
-            this.shortcountDataGridViewTextBoxColumn.DefaultCellStyle = xt;
+            dataGridViewCellStyleShortDealsAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleShortDealsAccount.Format = "N0";
+            dataGridViewCellStyleShortDealsAccount.NullValue = null;
+            this.shortcountDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleShortDealsAccount;
             this.shortcountDataGridViewTextBoxColumn.HeaderText = "Шорт";
             this.shortcountDataGridViewTextBoxColumn.Name = "shortcountDataGridViewTextBoxColumn";
             this.shortcountDataGridViewTextBoxColumn.ReadOnly = true;
@@ -488,10 +488,10 @@ namespace myTradesHistory
             // profitdealsDataGridViewTextBoxColumn
             // 
             this.profitdealsDataGridViewTextBoxColumn.DataPropertyName = "profit_deals";
-            xu.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xu.Format = "N0";
-            xu.NullValue = null;
-            this.profitdealsDataGridViewTextBoxColumn.DefaultCellStyle = xu;
+            dataGridViewCellStyleProfitDealsAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleProfitDealsAccount.Format = "N0";
+            dataGridViewCellStyleProfitDealsAccount.NullValue = null;
+            this.profitdealsDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleProfitDealsAccount;
             this.profitdealsDataGridViewTextBoxColumn.HeaderText = "Прибыльные трейды";
             this.profitdealsDataGridViewTextBoxColumn.Name = "profitdealsDataGridViewTextBoxColumn";
             this.profitdealsDataGridViewTextBoxColumn.ReadOnly = true;
@@ -500,10 +500,10 @@ namespace myTradesHistory
             // lossdealsDataGridViewTextBoxColumn
             // 
             this.lossdealsDataGridViewTextBoxColumn.DataPropertyName = "loss_deals";
-            xv.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xv.Format = "N0";
-            xv.NullValue = null;
-            this.lossdealsDataGridViewTextBoxColumn.DefaultCellStyle = xv;
+            dataGridViewCellStyleLossDealsAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleLossDealsAccount.Format = "N0";
+            dataGridViewCellStyleLossDealsAccount.NullValue = null;
+            this.lossdealsDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleLossDealsAccount;
             this.lossdealsDataGridViewTextBoxColumn.HeaderText = "Убыточные трейды";
             this.lossdealsDataGridViewTextBoxColumn.Name = "lossdealsDataGridViewTextBoxColumn";
             this.lossdealsDataGridViewTextBoxColumn.ReadOnly = true;
@@ -512,8 +512,8 @@ namespace myTradesHistory
             // profitlossrateDataGridViewTextBoxColumn
             // 
             this.profitlossrateDataGridViewTextBoxColumn.DataPropertyName = "profitloss_rate";
-            xw.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            this.profitlossrateDataGridViewTextBoxColumn.DefaultCellStyle = xw;
+            dataGridViewCellStyleProfitLossDealsAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.profitlossrateDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleProfitLossDealsAccount;
             this.profitlossrateDataGridViewTextBoxColumn.HeaderText = "Прибыльные (%) / Убыточные (%)";
             this.profitlossrateDataGridViewTextBoxColumn.Name = "profitlossrateDataGridViewTextBoxColumn";
             this.profitlossrateDataGridViewTextBoxColumn.ReadOnly = true;
@@ -522,10 +522,10 @@ namespace myTradesHistory
             // profitdealssumDataGridViewTextBoxColumn
             // 
             this.profitdealssumDataGridViewTextBoxColumn.DataPropertyName = "profit_deals_sum";
-            xx.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xx.Format = "N2";
-            xx.NullValue = null;
-            this.profitdealssumDataGridViewTextBoxColumn.DefaultCellStyle = xx;
+            dataGridViewCellStyleProfitDealsSumAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleProfitDealsSumAccount.Format = "N2";
+            dataGridViewCellStyleProfitDealsSumAccount.NullValue = null;
+            this.profitdealssumDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleProfitDealsSumAccount;
             this.profitdealssumDataGridViewTextBoxColumn.HeaderText = "Сумма прибыльных";
             this.profitdealssumDataGridViewTextBoxColumn.Name = "profitdealssumDataGridViewTextBoxColumn";
             this.profitdealssumDataGridViewTextBoxColumn.ReadOnly = true;
@@ -533,10 +533,10 @@ namespace myTradesHistory
             // lossdealssumDataGridViewTextBoxColumn
             // 
             this.lossdealssumDataGridViewTextBoxColumn.DataPropertyName = "loss_deals_sum";
-            xy.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xy.Format = "N2";
-            xy.NullValue = null;
-            this.lossdealssumDataGridViewTextBoxColumn.DefaultCellStyle = xy;
+            dataGridViewCellStyleLossDealsSumAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleLossDealsSumAccount.Format = "N2";
+            dataGridViewCellStyleLossDealsSumAccount.NullValue = null;
+            this.lossdealssumDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleLossDealsSumAccount;
             this.lossdealssumDataGridViewTextBoxColumn.HeaderText = "Сумма убыточных";
             this.lossdealssumDataGridViewTextBoxColumn.Name = "lossdealssumDataGridViewTextBoxColumn";
             this.lossdealssumDataGridViewTextBoxColumn.ReadOnly = true;
@@ -544,10 +544,10 @@ namespace myTradesHistory
             // maxprofitdealDataGridViewTextBoxColumn
             // 
             this.maxprofitdealDataGridViewTextBoxColumn.DataPropertyName = "max_profit_deal";
-            xz.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            xz.Format = "N2";
-            xz.NullValue = null;
-            this.maxprofitdealDataGridViewTextBoxColumn.DefaultCellStyle = xz;
+            dataGridViewCellStyleMaxProfitDealAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxProfitDealAccount.Format = "N2";
+            dataGridViewCellStyleMaxProfitDealAccount.NullValue = null;
+            this.maxprofitdealDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleMaxProfitDealAccount;
             this.maxprofitdealDataGridViewTextBoxColumn.HeaderText = "Макс. прибыль за трейд";
             this.maxprofitdealDataGridViewTextBoxColumn.Name = "maxprofitdealDataGridViewTextBoxColumn";
             this.maxprofitdealDataGridViewTextBoxColumn.ReadOnly = true;
@@ -555,10 +555,10 @@ namespace myTradesHistory
             // maxlossdealDataGridViewTextBoxColumn
             // 
             this.maxlossdealDataGridViewTextBoxColumn.DataPropertyName = "max_loss_deal";
-            ya.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            ya.Format = "N2";
-            ya.NullValue = null;
-            this.maxlossdealDataGridViewTextBoxColumn.DefaultCellStyle = ya;
+            dataGridViewCellStyleMaxLossDealAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxLossDealAccount.Format = "N2";
+            dataGridViewCellStyleMaxLossDealAccount.NullValue = null;
+            this.maxlossdealDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleMaxLossDealAccount;
             this.maxlossdealDataGridViewTextBoxColumn.HeaderText = "Макс. убыток за трейд";
             this.maxlossdealDataGridViewTextBoxColumn.Name = "maxlossdealDataGridViewTextBoxColumn";
             this.maxlossdealDataGridViewTextBoxColumn.ReadOnly = true;
@@ -566,10 +566,10 @@ namespace myTradesHistory
             // maxprofitpercdealDataGridViewTextBoxColumn
             // 
             this.maxprofitpercdealDataGridViewTextBoxColumn.DataPropertyName = "max_profit_perc_deal";
-            yb.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            yb.Format = "N1";
-            yb.NullValue = null;
-            this.maxprofitpercdealDataGridViewTextBoxColumn.DefaultCellStyle = yb;
+            dataGridViewCellStyleMaxProfitPercDealAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxProfitPercDealAccount.Format = "N1";
+            dataGridViewCellStyleMaxProfitPercDealAccount.NullValue = null;
+            this.maxprofitpercdealDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleMaxProfitPercDealAccount;
             this.maxprofitpercdealDataGridViewTextBoxColumn.HeaderText = "Макс. прибыль за трейд, %";
             this.maxprofitpercdealDataGridViewTextBoxColumn.Name = "maxprofitpercdealDataGridViewTextBoxColumn";
             this.maxprofitpercdealDataGridViewTextBoxColumn.ReadOnly = true;
@@ -578,10 +578,10 @@ namespace myTradesHistory
             // maxlosspercdealDataGridViewTextBoxColumn
             // 
             this.maxlosspercdealDataGridViewTextBoxColumn.DataPropertyName = "max_loss_perc_deal";
-            yc.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            yc.Format = "N1";
-            yc.NullValue = null;
-            this.maxlosspercdealDataGridViewTextBoxColumn.DefaultCellStyle = yc;
+            dataGridViewCellStyleMaxLossPercDealAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleMaxLossPercDealAccount.Format = "N1";
+            dataGridViewCellStyleMaxLossPercDealAccount.NullValue = null;
+            this.maxlosspercdealDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleMaxLossPercDealAccount;
             this.maxlosspercdealDataGridViewTextBoxColumn.HeaderText = "Макс. убыток за трейд, %";
             this.maxlosspercdealDataGridViewTextBoxColumn.Name = "maxlosspercdealDataGridViewTextBoxColumn";
             this.maxlosspercdealDataGridViewTextBoxColumn.ReadOnly = true;
@@ -590,10 +590,10 @@ namespace myTradesHistory
             // koefprofitlossDataGridViewTextBoxColumn
             // 
             this.koefprofitlossDataGridViewTextBoxColumn.DataPropertyName = "koef_profit_loss";
-            yd.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            yd.Format = "N2";
-            yd.NullValue = null;
-            this.koefprofitlossDataGridViewTextBoxColumn.DefaultCellStyle = yd;
+            dataGridViewCellStyleKoefProfitLossAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleKoefProfitLossAccount.Format = "N2";
+            dataGridViewCellStyleKoefProfitLossAccount.NullValue = null;
+            this.koefprofitlossDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleKoefProfitLossAccount;
             this.koefprofitlossDataGridViewTextBoxColumn.HeaderText = "Коэф. прибыль / убыток";
             this.koefprofitlossDataGridViewTextBoxColumn.Name = "koefprofitlossDataGridViewTextBoxColumn";
             this.koefprofitlossDataGridViewTextBoxColumn.ReadOnly = true;
@@ -602,10 +602,10 @@ namespace myTradesHistory
             // koefprofitabilityDataGridViewTextBoxColumn
             // 
             this.koefprofitabilityDataGridViewTextBoxColumn.DataPropertyName = "koef_profitability";
-            ye.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            ye.Format = "N2";
-            ye.NullValue = null;
-            this.koefprofitabilityDataGridViewTextBoxColumn.DefaultCellStyle = ye;
+            dataGridViewCellStyleKoefProfitabilityAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleKoefProfitabilityAccount.Format = "N2";
+            dataGridViewCellStyleKoefProfitabilityAccount.NullValue = null;
+            this.koefprofitabilityDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyleKoefProfitabilityAccount;
             this.koefprofitabilityDataGridViewTextBoxColumn.HeaderText = "Коэф. прибыльности";
             this.koefprofitabilityDataGridViewTextBoxColumn.Name = "koefprofitabilityDataGridViewTextBoxColumn";
             this.koefprofitabilityDataGridViewTextBoxColumn.ReadOnly = true;
@@ -614,10 +614,10 @@ namespace myTradesHistory
             // turnoverDataGridViewTextBoxColumn1
             // 
             this.turnoverDataGridViewTextBoxColumn1.DataPropertyName = "turnover";
-            yf.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            yf.Format = "N2";
-            yf.NullValue = null;
-            this.turnoverDataGridViewTextBoxColumn1.DefaultCellStyle = yf;
+            dataGridViewCellStyleTurnoverAccount.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyleTurnoverAccount.Format = "N2";
+            dataGridViewCellStyleTurnoverAccount.NullValue = null;
+            this.turnoverDataGridViewTextBoxColumn1.DefaultCellStyle = dataGridViewCellStyleTurnoverAccount;
             this.turnoverDataGridViewTextBoxColumn1.HeaderText = "Оборот";
             this.turnoverDataGridViewTextBoxColumn1.Name = "turnoverDataGridViewTextBoxColumn1";
             this.turnoverDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -832,141 +832,141 @@ namespace myTradesHistory
             this.ChartQuotes.AntiAliasing = System.Windows.Forms.DataVisualization.Charting.AntiAliasingStyles.Graphics;
             this.ChartQuotes.BackGradientStyle = System.Windows.Forms.DataVisualization.Charting.GradientStyle.TopBottom;
             this.ChartQuotes.BackSecondaryColor = System.Drawing.Color.LightGray;
-            yg.AxisX.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.True;
-            yg.AxisX.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yg.AxisX.IsLabelAutoFit = false;
-            yg.AxisX.IsStartedFromZero = false;
-            yg.AxisX.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.StaggeredLabels | System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.WordWrap;
-            yg.AxisX.LabelStyle.IsEndLabelVisible = false;
-            yg.AxisX.LabelStyle.TruncatedLabels = true;
-            yg.AxisX.MajorGrid.LineColor = System.Drawing.Color.LightGray;
-            yg.AxisX.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
-            yg.AxisX.MajorTickMark.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
-            yg.AxisX.ScrollBar.ButtonColor = System.Drawing.Color.LightGray;
-            yg.AxisX.ScrollBar.ButtonStyle = System.Windows.Forms.DataVisualization.Charting.ScrollBarButtonStyles.SmallScroll;
-            yg.AxisX2.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.False;
-            yg.AxisX2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yg.AxisX2.IsLabelAutoFit = false;
-            yg.AxisX2.IsStartedFromZero = false;
-            yg.AxisX2.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.StaggeredLabels | System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.WordWrap;
-            yg.AxisX2.LabelStyle.IsEndLabelVisible = false;
-            yg.AxisX2.LabelStyle.TruncatedLabels = true;
-            yg.AxisX2.MajorGrid.LineColor = System.Drawing.Color.LightGray;
-            yg.AxisX2.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
-            yg.AxisX2.ScrollBar.ButtonColor = System.Drawing.Color.LightGray;
-            yg.AxisX2.ScrollBar.ButtonStyle = System.Windows.Forms.DataVisualization.Charting.ScrollBarButtonStyles.SmallScroll;
-            yg.AxisY.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.True;
-            yg.AxisY.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yg.AxisY.IsLabelAutoFit = false;
-            yg.AxisY.IsStartedFromZero = false;
-            yg.AxisY.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.None;
-            yg.AxisY.LabelStyle.IsEndLabelVisible = false;
-            yg.AxisY.MajorGrid.LineColor = System.Drawing.Color.LightGray;
-            yg.AxisY.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
-            yg.AxisY.ScrollBar.Enabled = false;
-            yg.AxisY2.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.True;
-            yg.AxisY2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yg.AxisY2.IsLabelAutoFit = false;
-            yg.AxisY2.IsStartedFromZero = false;
-            yg.AxisY2.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.None;
-            yg.AxisY2.LabelStyle.IsEndLabelVisible = false;
-            yg.AxisY2.MajorGrid.LineColor = System.Drawing.Color.LightGray;
-            yg.AxisY2.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
-            yg.AxisY2.ScrollBar.Enabled = false;
-            yg.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
-            yg.CursorX.IsUserEnabled = true;
-            yg.CursorX.IsUserSelectionEnabled = true;
-            yg.CursorX.LineColor = System.Drawing.Color.DarkGray;
-            yg.CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
-            yg.CursorY.LineColor = System.Drawing.Color.DarkGray;
-            yg.CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
-            yg.Name = "ChartQuotes_PriceArea";
-            yg.Position.Auto = false;
-            yg.Position.Height = 99F;
-            yg.Position.Width = 99F;
-            yg.Position.X = 1F;
-            yg.Position.Y = 1F;
+            chartAreaQuotesPrice.AxisX.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.True;
+            chartAreaQuotesPrice.AxisX.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesPrice.AxisX.IsLabelAutoFit = false;
+            chartAreaQuotesPrice.AxisX.IsStartedFromZero = false;
+            chartAreaQuotesPrice.AxisX.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.StaggeredLabels | System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.WordWrap;
+            chartAreaQuotesPrice.AxisX.LabelStyle.IsEndLabelVisible = false;
+            chartAreaQuotesPrice.AxisX.LabelStyle.TruncatedLabels = true;
+            chartAreaQuotesPrice.AxisX.MajorGrid.LineColor = System.Drawing.Color.LightGray;
+            chartAreaQuotesPrice.AxisX.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
+            chartAreaQuotesPrice.AxisX.MajorTickMark.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+            chartAreaQuotesPrice.AxisX.ScrollBar.ButtonColor = System.Drawing.Color.LightGray;
+            chartAreaQuotesPrice.AxisX.ScrollBar.ButtonStyle = System.Windows.Forms.DataVisualization.Charting.ScrollBarButtonStyles.SmallScroll;
+            chartAreaQuotesPrice.AxisX2.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.False;
+            chartAreaQuotesPrice.AxisX2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesPrice.AxisX2.IsLabelAutoFit = false;
+            chartAreaQuotesPrice.AxisX2.IsStartedFromZero = false;
+            chartAreaQuotesPrice.AxisX2.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.StaggeredLabels | System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.WordWrap;
+            chartAreaQuotesPrice.AxisX2.LabelStyle.IsEndLabelVisible = false;
+            chartAreaQuotesPrice.AxisX2.LabelStyle.TruncatedLabels = true;
+            chartAreaQuotesPrice.AxisX2.MajorGrid.LineColor = System.Drawing.Color.LightGray;
+            chartAreaQuotesPrice.AxisX2.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
+            chartAreaQuotesPrice.AxisX2.ScrollBar.ButtonColor = System.Drawing.Color.LightGray;
+            chartAreaQuotesPrice.AxisX2.ScrollBar.ButtonStyle = System.Windows.Forms.DataVisualization.Charting.ScrollBarButtonStyles.SmallScroll;
+            chartAreaQuotesPrice.AxisY.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.True;
+            chartAreaQuotesPrice.AxisY.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesPrice.AxisY.IsLabelAutoFit = false;
+            chartAreaQuotesPrice.AxisY.IsStartedFromZero = false;
+            chartAreaQuotesPrice.AxisY.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.None;
+            chartAreaQuotesPrice.AxisY.LabelStyle.IsEndLabelVisible = false;
+            chartAreaQuotesPrice.AxisY.MajorGrid.LineColor = System.Drawing.Color.LightGray;
+            chartAreaQuotesPrice.AxisY.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
+            chartAreaQuotesPrice.AxisY.ScrollBar.Enabled = false;
+            chartAreaQuotesPrice.AxisY2.Enabled = System.Windows.Forms.DataVisualization.Charting.AxisEnabled.True;
+            chartAreaQuotesPrice.AxisY2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesPrice.AxisY2.IsLabelAutoFit = false;
+            chartAreaQuotesPrice.AxisY2.IsStartedFromZero = false;
+            chartAreaQuotesPrice.AxisY2.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.None;
+            chartAreaQuotesPrice.AxisY2.LabelStyle.IsEndLabelVisible = false;
+            chartAreaQuotesPrice.AxisY2.MajorGrid.LineColor = System.Drawing.Color.LightGray;
+            chartAreaQuotesPrice.AxisY2.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
+            chartAreaQuotesPrice.AxisY2.ScrollBar.Enabled = false;
+            chartAreaQuotesPrice.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            chartAreaQuotesPrice.CursorX.IsUserEnabled = true;
+            chartAreaQuotesPrice.CursorX.IsUserSelectionEnabled = true;
+            chartAreaQuotesPrice.CursorX.LineColor = System.Drawing.Color.DarkGray;
+            chartAreaQuotesPrice.CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
+            chartAreaQuotesPrice.CursorY.LineColor = System.Drawing.Color.DarkGray;
+            chartAreaQuotesPrice.CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
+            chartAreaQuotesPrice.Name = "ChartQuotes_PriceArea";
+            chartAreaQuotesPrice.Position.Auto = false;
+            chartAreaQuotesPrice.Position.Height = 99F;
+            chartAreaQuotesPrice.Position.Width = 99F;
+            chartAreaQuotesPrice.Position.X = 1F;
+            chartAreaQuotesPrice.Position.Y = 1F;
             // 
             // ChartQuotes_VolumeArea
             // 
-            yh.AlignWithChartArea = "ChartQuotes_PriceArea";
-            yh.AxisX.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yh.AxisX.IsLabelAutoFit = false;
-            yh.AxisX2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yh.AxisY.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yh.AxisY.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.DecreaseFont;
-            yh.AxisY2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
-            yh.AxisY2.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.DecreaseFont;
-            yh.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
-            yh.Name = "ChartQuotes_VolumeArea";
-            yh.Visible = false;
-            this.ChartQuotes.ChartAreas.Add(yg);
-            this.ChartQuotes.ChartAreas.Add(yh);
+            chartAreaQuotesVolume.AlignWithChartArea = "ChartQuotes_PriceArea";
+            chartAreaQuotesVolume.AxisX.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesVolume.AxisX.IsLabelAutoFit = false;
+            chartAreaQuotesVolume.AxisX2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesVolume.AxisY.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesVolume.AxisY.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.DecreaseFont;
+            chartAreaQuotesVolume.AxisY2.IntervalAutoMode = System.Windows.Forms.DataVisualization.Charting.IntervalAutoMode.VariableCount;
+            chartAreaQuotesVolume.AxisY2.LabelAutoFitStyle = System.Windows.Forms.DataVisualization.Charting.LabelAutoFitStyles.DecreaseFont;
+            chartAreaQuotesVolume.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            chartAreaQuotesVolume.Name = "ChartQuotes_VolumeArea";
+            chartAreaQuotesVolume.Visible = false;
+            this.ChartQuotes.ChartAreas.Add(chartAreaQuotesPrice);
+            this.ChartQuotes.ChartAreas.Add(chartAreaQuotesVolume);
             this.ChartQuotes.Dock = System.Windows.Forms.DockStyle.Fill;
-            yi.BackColor = System.Drawing.Color.Transparent;
-            yi.BackImageTransparentColor = System.Drawing.Color.Transparent;
-            yi.BackSecondaryColor = System.Drawing.Color.Transparent;
-            yi.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
-            yi.DockedToChartArea = "ChartQuotes_PriceArea";
-            yi.Docking = System.Windows.Forms.DataVisualization.Charting.Docking.Left;
-            yi.Enabled = false;
-            yi.LegendStyle = System.Windows.Forms.DataVisualization.Charting.LegendStyle.Column;
-            yi.Name = "ChartQuotes_Legend";
-            yi.ShadowColor = System.Drawing.Color.LightGray;
-            this.ChartQuotes.Legends.Add(yi);
+            legendQuotes.BackColor = System.Drawing.Color.Transparent;
+            legendQuotes.BackImageTransparentColor = System.Drawing.Color.Transparent;
+            legendQuotes.BackSecondaryColor = System.Drawing.Color.Transparent;
+            legendQuotes.BorderDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+            legendQuotes.DockedToChartArea = "ChartQuotes_PriceArea";
+            legendQuotes.Docking = System.Windows.Forms.DataVisualization.Charting.Docking.Left;
+            legendQuotes.Enabled = false;
+            legendQuotes.LegendStyle = System.Windows.Forms.DataVisualization.Charting.LegendStyle.Column;
+            legendQuotes.Name = "ChartQuotes_Legend";
+            legendQuotes.ShadowColor = System.Drawing.Color.LightGray;
+            this.ChartQuotes.Legends.Add(legendQuotes);
             this.ChartQuotes.Location = new System.Drawing.Point(0, 27);
             this.ChartQuotes.Name = "ChartQuotes";
-            yj.BorderColor = System.Drawing.Color.DodgerBlue;
-            yj.ChartArea = "ChartQuotes_PriceArea";
-            yj.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Candlestick;
-            yj.Color = System.Drawing.Color.DodgerBlue;
-            yj.CustomProperties = "MaxPixelPointWidth=20";
-            yj.IsVisibleInLegend = false;
-            yj.IsXValueIndexed = true;
-            yj.Legend = "ChartQuotes_Legend";
-            yj.LegendText = "Цена";
-            yj.Name = "Price";
-            yj.XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.DateTime;
-            yj.YValuesPerPoint = 4;
-            yk.BorderColor = System.Drawing.Color.DodgerBlue;
-            yk.ChartArea = "ChartQuotes_PriceArea";
-            yk.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
-            yk.Color = System.Drawing.Color.DodgerBlue;
-            yk.IsVisibleInLegend = false;
-            yk.IsXValueIndexed = true;
-            yk.Legend = "ChartQuotes_Legend";
-            yk.LegendText = "Цена";
-            yk.Name = "LinePrice";
-            yk.XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.DateTime;
-            yl.ChartArea = "ChartQuotes_PriceArea";
-            yl.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
-            yl.Enabled = false;
-            yl.IsVisibleInLegend = false;
-            yl.IsXValueIndexed = true;
-            yl.Legend = "ChartQuotes_Legend";
-            yl.LegendText = "Цена";
-            yl.Name = "Price_Typical";
-            ym.ChartArea = "ChartQuotes_PriceArea";
-            ym.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
-            ym.Enabled = false;
-            ym.IsVisibleInLegend = false;
-            ym.IsXValueIndexed = true;
-            ym.Legend = "ChartQuotes_Legend";
-            ym.LegendText = "Цена";
-            ym.Name = "Price_Median";
-            yn.ChartArea = "ChartQuotes_VolumeArea";
-            yn.Color = System.Drawing.Color.Coral;
-            yn.CustomProperties = "MaxPixelPointWidth=20";
-            yn.IsVisibleInLegend = false;
-            yn.IsXValueIndexed = true;
-            yn.Legend = "ChartQuotes_Legend";
-            yn.Name = "Volume";
-            yn.XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.DateTime;
-            this.ChartQuotes.Series.Add(yj);
-            this.ChartQuotes.Series.Add(yk);
-            this.ChartQuotes.Series.Add(yl);
-            this.ChartQuotes.Series.Add(ym);
-            this.ChartQuotes.Series.Add(yn);
+            seriesQuotesPrice.BorderColor = System.Drawing.Color.DodgerBlue;
+            seriesQuotesPrice.ChartArea = "ChartQuotes_PriceArea";
+            seriesQuotesPrice.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Candlestick;
+            seriesQuotesPrice.Color = System.Drawing.Color.DodgerBlue;
+            seriesQuotesPrice.CustomProperties = "MaxPixelPointWidth=20";
+            seriesQuotesPrice.IsVisibleInLegend = false;
+            seriesQuotesPrice.IsXValueIndexed = true;
+            seriesQuotesPrice.Legend = "ChartQuotes_Legend";
+            seriesQuotesPrice.LegendText = "Цена";
+            seriesQuotesPrice.Name = "Price";
+            seriesQuotesPrice.XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.DateTime;
+            seriesQuotesPrice.YValuesPerPoint = 4;
+            seriesQuotesLinePrice.BorderColor = System.Drawing.Color.DodgerBlue;
+            seriesQuotesLinePrice.ChartArea = "ChartQuotes_PriceArea";
+            seriesQuotesLinePrice.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
+            seriesQuotesLinePrice.Color = System.Drawing.Color.DodgerBlue;
+            seriesQuotesLinePrice.IsVisibleInLegend = false;
+            seriesQuotesLinePrice.IsXValueIndexed = true;
+            seriesQuotesLinePrice.Legend = "ChartQuotes_Legend";
+            seriesQuotesLinePrice.LegendText = "Цена";
+            seriesQuotesLinePrice.Name = "LinePrice";
+            seriesQuotesLinePrice.XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.DateTime;
+            seriesQuotesTypicalPrice.ChartArea = "ChartQuotes_PriceArea";
+            seriesQuotesTypicalPrice.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
+            seriesQuotesTypicalPrice.Enabled = false;
+            seriesQuotesTypicalPrice.IsVisibleInLegend = false;
+            seriesQuotesTypicalPrice.IsXValueIndexed = true;
+            seriesQuotesTypicalPrice.Legend = "ChartQuotes_Legend";
+            seriesQuotesTypicalPrice.LegendText = "Цена";
+            seriesQuotesTypicalPrice.Name = "Price_Typical";
+            seriesQuotesMedianPrice.ChartArea = "ChartQuotes_PriceArea";
+            seriesQuotesMedianPrice.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.FastLine;
+            seriesQuotesMedianPrice.Enabled = false;
+            seriesQuotesMedianPrice.IsVisibleInLegend = false;
+            seriesQuotesMedianPrice.IsXValueIndexed = true;
+            seriesQuotesMedianPrice.Legend = "ChartQuotes_Legend";
+            seriesQuotesMedianPrice.LegendText = "Цена";
+            seriesQuotesMedianPrice.Name = "Price_Median";
+            seriesQuotesVolume.ChartArea = "ChartQuotes_VolumeArea";
+            seriesQuotesVolume.Color = System.Drawing.Color.Coral;
+            seriesQuotesVolume.CustomProperties = "MaxPixelPointWidth=20";
+            seriesQuotesVolume.IsVisibleInLegend = false;
+            seriesQuotesVolume.IsXValueIndexed = true;
+            seriesQuotesVolume.Legend = "ChartQuotes_Legend";
+            seriesQuotesVolume.Name = "Volume";
+            seriesQuotesVolume.XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.DateTime;
+            this.ChartQuotes.Series.Add(seriesQuotesPrice);
+            this.ChartQuotes.Series.Add(seriesQuotesLinePrice);
+            this.ChartQuotes.Series.Add(seriesQuotesTypicalPrice);
+            this.ChartQuotes.Series.Add(seriesQuotesMedianPrice);
+            this.ChartQuotes.Series.Add(seriesQuotesVolume);
             this.ChartQuotes.Size = new System.Drawing.Size(742, 117);
             this.ChartQuotes.TabIndex = 4;
             this.ChartQuotes.Text = "График капитала";
