@@ -20,11 +20,11 @@ namespace myTradesHistory
             // 
             // brokercomissionDataGridViewTextBoxColumn2
             // 
-            System.Windows.Forms.DataGridViewCellStyle brokercomissionDataGridViewTextBoxColumnTWStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
-            brokercomissionDataGridViewTextBoxColumnTWStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            brokercomissionDataGridViewTextBoxColumnTWStyle22.Format = "N3";
-            brokercomissionDataGridViewTextBoxColumnTWStyle22.NullValue = null;
-            this.brokercomissionDataGridViewTextBoxColumn2.DefaultCellStyle = brokercomissionDataGridViewTextBoxColumnTWStyle22;
+            System.Windows.Forms.DataGridViewCellStyle brokercomissionDataGridViewTextBoxColumn2TWStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
+            brokercomissionDataGridViewTextBoxColumn2TWStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            brokercomissionDataGridViewTextBoxColumn2TWStyle22.Format = "N3";
+            brokercomissionDataGridViewTextBoxColumn2TWStyle22.NullValue = null;
+            this.brokercomissionDataGridViewTextBoxColumn2.DefaultCellStyle = brokercomissionDataGridViewTextBoxColumn2TWStyle22;
             this.brokercomissionDataGridViewTextBoxColumn2.HeaderText = "Комиссия брокера";
             this.brokercomissionDataGridViewTextBoxColumn2.Name = "brokercomissionDataGridViewTextBoxColumn2";
             this.brokercomissionDataGridViewTextBoxColumn2.ReadOnly = true;
@@ -48,11 +48,11 @@ namespace myTradesHistory
             // positionDataGridViewTextBoxColumn1
             // 
             this.positionDataGridViewTextBoxColumn1.DataPropertyName = "position";
-            System.Windows.Forms.DataGridViewCellStyle positionDataGridViewTextBoxColumnTWStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
-            positionDataGridViewTextBoxColumnTWStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            positionDataGridViewTextBoxColumnTWStyle24.Format = "N0";
-            positionDataGridViewTextBoxColumnTWStyle24.NullValue = null;
-            this.positionDataGridViewTextBoxColumn1.DefaultCellStyle = positionDataGridViewTextBoxColumnTWStyle24;
+            System.Windows.Forms.DataGridViewCellStyle positionDataGridViewTextBoxColumn1TWStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
+            positionDataGridViewTextBoxColumn1TWStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            positionDataGridViewTextBoxColumn1TWStyle24.Format = "N0";
+            positionDataGridViewTextBoxColumn1TWStyle24.NullValue = null;
+            this.positionDataGridViewTextBoxColumn1.DefaultCellStyle = positionDataGridViewTextBoxColumn1TWStyle24;
             this.positionDataGridViewTextBoxColumn1.HeaderText = "Позиция";
             this.positionDataGridViewTextBoxColumn1.Name = "positionDataGridViewTextBoxColumn1";
             this.positionDataGridViewTextBoxColumn1.ReadOnly = true;
@@ -508,10 +508,10 @@ namespace myTradesHistory
             // brokercomissionDataGridViewTextBoxColumn5
             // 
             this.brokercomissionDataGridViewTextBoxColumn5.DataPropertyName = "broker_comission";
-            System.Windows.Forms.DataGridViewCellStyle brokercomissionDataGridViewTextBoxColumnTWStyle29 = new System.Windows.Forms.DataGridViewCellStyle();
-            brokercomissionDataGridViewTextBoxColumnTWStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            brokercomissionDataGridViewTextBoxColumnTWStyle29.NullValue = null;
-            this.brokercomissionDataGridViewTextBoxColumn5.DefaultCellStyle = brokercomissionDataGridViewTextBoxColumnTWStyle29;
+            System.Windows.Forms.DataGridViewCellStyle brokercomissionDataGridViewTextBoxColumn5TWStyle29 = new System.Windows.Forms.DataGridViewCellStyle();
+            brokercomissionDataGridViewTextBoxColumn5TWStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            brokercomissionDataGridViewTextBoxColumn5TWStyle29.NullValue = null;
+            this.brokercomissionDataGridViewTextBoxColumn5.DefaultCellStyle = brokercomissionDataGridViewTextBoxColumn5TWStyle29;
             this.brokercomissionDataGridViewTextBoxColumn5.HeaderText = "Комиссия брокера";
             this.brokercomissionDataGridViewTextBoxColumn5.Name = "brokercomissionDataGridViewTextBoxColumn5";
             this.brokercomissionDataGridViewTextBoxColumn5.Width = 65;
@@ -525,9 +525,9 @@ namespace myTradesHistory
             // datetimeDataGridViewTextBoxColumn2
             // 
             this.datetimeDataGridViewTextBoxColumn2.DataPropertyName = "datetime";
-            System.Windows.Forms.DataGridViewCellStyle datetimeDataGridViewTextBoxColumn5TWStyle32 = new System.Windows.Forms.DataGridViewCellStyle();
-            datetimeDataGridViewTextBoxColumn5TWStyle32.NullValue = null;
-            this.datetimeDataGridViewTextBoxColumn2.DefaultCellStyle = datetimeDataGridViewTextBoxColumn5TWStyle32;
+            System.Windows.Forms.DataGridViewCellStyle datetimeDataGridViewTextBoxColumn2TWStyle32 = new System.Windows.Forms.DataGridViewCellStyle();
+            datetimeDataGridViewTextBoxColumn2TWStyle32.NullValue = null;
+            this.datetimeDataGridViewTextBoxColumn2.DefaultCellStyle = datetimeDataGridViewTextBoxColumn2TWStyle32;
             this.datetimeDataGridViewTextBoxColumn2.HeaderText = "Дата отсечки";
             this.datetimeDataGridViewTextBoxColumn2.Name = "datetimeDataGridViewTextBoxColumn2";
             this.datetimeDataGridViewTextBoxColumn2.ReadOnly = true;
@@ -588,11 +588,11 @@ namespace myTradesHistory
             // paymentDataGridViewTextBoxColumn
             // 
             this.paymentDataGridViewTextBoxColumn.DataPropertyName = "payment";
-            System.Windows.Forms.DataGridViewCellStyle changeprevdateDataGridViewTextBoxColumn5TWStyle34 = new System.Windows.Forms.DataGridViewCellStyle();
-            changeprevdateDataGridViewTextBoxColumn5TWStyle34.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            changeprevdateDataGridViewTextBoxColumn5TWStyle34.Format = "N2";
-            changeprevdateDataGridViewTextBoxColumn5TWStyle34.NullValue = null;
-            this.paymentDataGridViewTextBoxColumn.DefaultCellStyle = changeprevdateDataGridViewTextBoxColumn5TWStyle34;
+            System.Windows.Forms.DataGridViewCellStyle paymentDataGridViewTextBoxColumnTWStyle34 = new System.Windows.Forms.DataGridViewCellStyle();
+            paymentDataGridViewTextBoxColumnTWStyle34.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            paymentDataGridViewTextBoxColumnTWStyle34.Format = "N2";
+            paymentDataGridViewTextBoxColumnTWStyle34.NullValue = null;
+            this.paymentDataGridViewTextBoxColumn.DefaultCellStyle = paymentDataGridViewTextBoxColumnTWStyle34;
             this.paymentDataGridViewTextBoxColumn.HeaderText = "Сумма";
             this.paymentDataGridViewTextBoxColumn.Name = "paymentDataGridViewTextBoxColumn";
             this.paymentDataGridViewTextBoxColumn.ReadOnly = true;
