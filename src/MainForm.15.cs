@@ -162,8 +162,8 @@ namespace myTradesHistory
 
             // ChartMoneyFlowLayoutPanel
             this.ChartMoneyFlowLayoutPanel.BackColor = System.Drawing.SystemColors.Control;
-            this.ChartMoneyFlowLayoutPanel.Controls.Add((Control)this.ChartMoneyScaleToolStrip);
-            this.ChartMoneyFlowLayoutPanel.Controls.Add((Control)this.ChartMoneyCrossHairToolStrip);
+            this.ChartMoneyFlowLayoutPanel.Controls.Add(this.ChartMoneyScaleToolStrip);
+            this.ChartMoneyFlowLayoutPanel.Controls.Add(this.ChartMoneyCrossHairToolStrip);
             this.ChartMoneyFlowLayoutPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.ChartMoneyFlowLayoutPanel.Location = new System.Drawing.Point(0, 0);
             this.ChartMoneyFlowLayoutPanel.Name = "ChartMoneyFlowLayoutPanel";
