@@ -339,12 +339,12 @@ namespace myTradesHistory
                         // Same flow as the comment editor: the form edits a clone and returns the
                         // image value through its Tag.
                         string dbimage = dbtr.image;
-                        using (InsertTradeImageForm itcf = new InsertTradeImageForm((dbTrade)dbtr.Clone()))
+                        using (InsertTradeImageForm itif = new InsertTradeImageForm((dbTrade)dbtr.Clone()))
                         {
-                            itcf.Owner = this;
-                            itcf.TopMost = TopMost;
-                            res = itcf.ShowDialog();
-                            dbimage = itcf.Tag.ToString();
+                            itif.Owner = this;
+                            itif.TopMost = TopMost;
+                            res = itif.ShowDialog();
+                            dbimage = itif.Tag.ToString();
                         }
 
                         if (res == DialogResult.OK)
@@ -372,22 +372,22 @@ namespace myTradesHistory
             ToolStripMenuItem tsmi = (ToolStripMenuItem)sender;            
             bool isUpd = (tsmi.Text == "Добавить") ? false : true;
             DialogResult res = DialogResult.None;
-            PagedList<dbPayment> dbmoney = dbPaymentsBS.DataSource as PagedList<dbPayment>;
-            if (dbmoney != null && tsmi.Tag is DataRow)
+            PagedList<dbPayment> dbpayments = dbPaymentsBS.DataSource as PagedList<dbPayment>;
+            if (dbpayments != null && tsmi.Tag is DataRow)
             {
                 DataRow dr = (DataRow)tsmi.Tag;
                 if (dr != null)
                 {
                     // Payments are located by id, unlike money and trades, which use composite
                     // keys.
-                    dbPayment dbm = dbmoney.BaseList.SingleOrDefault(a => a.id == (Int64)dr["id"]);
-                    if (dbm != null)
+                    dbPayment dbp = dbpayments.BaseList.SingleOrDefault(a => a.id == (Int64)dr["id"]);
+                    if (dbp != null)
                     {                        
-                        using (InsertPaymentForm inmf = new InsertPaymentForm((dbPayment)dbm.Clone(), isUpd))
+                        using (InsertPaymentForm ipf = new InsertPaymentForm((dbPayment)dbp.Clone(), isUpd))
                         {
-                            inmf.Owner = this;
-                            inmf.TopMost = TopMost;
-                            res = inmf.ShowDialog();
+                            ipf.Owner = this;
+                            ipf.TopMost = TopMost;
+                            res = ipf.ShowDialog();
                         }
                         if (res == DialogResult.OK)
                         {
@@ -402,11 +402,11 @@ namespace myTradesHistory
                 }
             }
                 
-            using (InsertPaymentForm inmf = new InsertPaymentForm())
+            using (InsertPaymentForm ipf = new InsertPaymentForm())
             {
-                inmf.Owner = this;
-                inmf.TopMost = TopMost;
-                res = inmf.ShowDialog();
+                ipf.Owner = this;
+                ipf.TopMost = TopMost;
+                res = ipf.ShowDialog();
             }
             if (res == DialogResult.OK)
             {
@@ -497,22 +497,22 @@ namespace myTradesHistory
                 if (dr != null)
                 {
 
-                    dbMoney dbt = dbmoney.BaseList.SingleOrDefault(a => a.datetime == (string)dr["datetime"] && a.account == (string)dr["account"]);
-                    if (dbt != null)
+                    dbMoney dbm = dbmoney.BaseList.SingleOrDefault(a => a.datetime == (string)dr["datetime"] && a.account == (string)dr["account"]);
+                    if (dbm != null)
                     {
-                        string dbcomment = dbt.comment;
-                        using (InsertMoneyCommentForm itcf = new InsertMoneyCommentForm((dbMoney)dbt.Clone()))
+                        string dbcomment = dbm.comment;
+                        using (InsertMoneyCommentForm imcf = new InsertMoneyCommentForm((dbMoney)dbm.Clone()))
                         {
-                            itcf.Owner = this;
-                            itcf.TopMost = TopMost;
-                            res = itcf.ShowDialog();
-                            dbcomment = itcf.Tag.ToString();
+                            imcf.Owner = this;
+                            imcf.TopMost = TopMost;
+                            res = imcf.ShowDialog();
+                            dbcomment = imcf.Tag.ToString();
                         }
                         if (res == DialogResult.OK)
                         {
                             // Only the in-memory money row gets the new comment. MoneyDGV is
                             // repainted without reloading.
-                            dbt.comment = dbcomment;                            
+                            dbm.comment = dbcomment;                            
                             MoneyDGV.Refresh();
                         }
                     }
