@@ -144,7 +144,7 @@ namespace myTradesHistory
 
             // Centres the panel using the sizes at construction time; it is not moved again on
             // resize.
-            DataLoadingPanel.Location = new Point(Convert.ToInt32(DataPanel.Width / 2 - DataLoadingPanel.Width / 2), Convert.ToInt32(DataPanel.Height / 2 - DataLoadingPanel.Height / 2));
+            DataLoadingPanel.Location = new Point(DataPanel.Width / 2 - DataLoadingPanel.Width / 2, DataPanel.Height / 2 - DataLoadingPanel.Height / 2);
 
             ChartsMoneyPanel.Dock = DockStyle.Fill;
             ChartsYieldPanel.Dock = DockStyle.Fill;
