@@ -192,9 +192,9 @@ namespace myTradesHistory
                                                    Timeframe timeframe,
                                                    int limit = 0)
         {
-            List<dbCandle> DataTable = MainForm.GetFramesFromDB(class_code, sec_code, startDate, finishDate, timeframe, limit);
+            List<dbCandle> frames = MainForm.GetFramesFromDB(class_code, sec_code, startDate, finishDate, timeframe, limit);
 
-            QuotesHistoryLoaded?.Invoke(new object(), new GetHistoryEventArgs(sec_code, DataTable));
+            QuotesHistoryLoaded?.Invoke(new object(), new GetHistoryEventArgs(sec_code, frames));
         }
 
         private void ChartQuotesHistoryLoaded(object sender, GetHistoryEventArgs e)
@@ -367,19 +367,19 @@ namespace myTradesHistory
                     // format F3.
                     if (chart.Series[this.priceSeriesName].Points.Count == 0)
                     {
-                        dbCandle firstsp = frames.First();
+                        dbCandle firstFrame = frames.First();
 
-                        int precision = (new decimal[]{ firstsp.OPEN, firstsp.CLOSE, firstsp.HIGH, firstsp.LOW }).Max(a => BitConverter.GetBytes(decimal.GetBits(a)[3])[2]);
+                        int precision = (new decimal[]{ firstFrame.OPEN, firstFrame.CLOSE, firstFrame.HIGH, firstFrame.LOW }).Max(a => BitConverter.GetBytes(decimal.GetBits(a)[3])[2]);
 
                         chart.ChartAreas[this.priceAreaName].AxisY.LabelStyle.Format = $"F{precision}";
                         chart.ChartAreas[this.priceAreaName].AxisY2.LabelStyle.Format = $"F{precision}";
                     }
 
-                    foreach (dbCandle sp2 in frames)
+                    foreach (dbCandle frame in frames)
                     {
-                        chart.Series[this.priceSeriesName].Points.AddXY(sp2.DATETIME, sp2.HIGH, sp2.LOW, sp2.OPEN, sp2.CLOSE);
-                        chart.Series[this.priceLineSeriesName].Points.AddXY(sp2.DATETIME, sp2.CLOSE);
-                        chart.Series[this.volumeSeriesName].Points.AddXY(sp2.DATETIME, sp2.VOLUME);
+                        chart.Series[this.priceSeriesName].Points.AddXY(frame.DATETIME, frame.HIGH, frame.LOW, frame.OPEN, frame.CLOSE);
+                        chart.Series[this.priceLineSeriesName].Points.AddXY(frame.DATETIME, frame.CLOSE);
+                        chart.Series[this.volumeSeriesName].Points.AddXY(frame.DATETIME, frame.VOLUME);
                     }
 
                     // Typical and median price formulas are computed while the series is

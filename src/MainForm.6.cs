@@ -201,7 +201,7 @@ namespace myTradesHistory
                             long.TryParse(Row[Array.IndexOf(Columns, "<kind>")], out kind);
                         }
 
-                        long ts_comission = 0;
+                        long deleted = 0;
                         decimal steppricet = 0;
                         if (Columns.Contains("<steppricet>"))
                         {
@@ -248,7 +248,7 @@ namespace myTradesHistory
 
                             if (Columns.Contains("<deleted>"))
                             {
-                                long.TryParse(Row[Array.IndexOf(Columns, "<deleted>")], out ts_comission);
+                                long.TryParse(Row[Array.IndexOf(Columns, "<deleted>")], out deleted);
                             }
                         }
                         else
@@ -276,12 +276,12 @@ namespace myTradesHistory
 
                             if (Columns.Contains("use"))
                             {
-                                long.TryParse(Row[Array.IndexOf(Columns, "use")], out ts_comission);
+                                long.TryParse(Row[Array.IndexOf(Columns, "use")], out deleted);
                             }
                             // The flag is inverted. In the finams and solid trader formats, a
                             // value of 1 means the trade counts toward totals; in hquik it means
                             // the opposite. A missing "use" column leaves 0.
-                            ts_comission = Columns.Contains("use") && ts_comission != 1 ? 1 : 0; // инвертируем так как в finams и solid trader 1 - значит не исключили из итоговых сумм
+                            deleted = Columns.Contains("use") && deleted != 1 ? 1 : 0; // инвертируем так как в finams и solid trader 1 - значит не исключили из итоговых сумм
                                                                       // а в hquik ровно наоборот
                         }
 
@@ -291,7 +291,7 @@ namespace myTradesHistory
                         if (DateTime.TryParseExact(datetime, date_format, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dt))
                             trades.Add(new dbTrade(dt.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), number, order_number, account, client_code, class_code, sec_code,
                                 operation, price, quantity, volume, ai, clearing_comission,
-                                tech_center_comission, exchange_comission, broker_comission, trade_currency, kind, ts_comission, steppricet,
+                                tech_center_comission, exchange_comission, broker_comission, trade_currency, kind, deleted, steppricet,
                                 clearing_trade, position, comment, "", operation == 1, "", ""));
                     }
                 }

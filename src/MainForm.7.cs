@@ -130,7 +130,7 @@ namespace myTradesHistory
         {
             // The save dialog is shared by several exports. Its title is saved here and restored
             // at the end, even when the user cancels.
-            var td = SaveFileDialog.Title;
+            var dialogTitle = SaveFileDialog.Title;
             SaveFileDialog.Title = "Экспорт инструментов";
             SaveFileDialog.FileName = "Securities";
             if (SaveFileDialog.ShowDialog() == DialogResult.OK && SaveFileDialog.FileName != "")
@@ -182,7 +182,7 @@ namespace myTradesHistory
                     MessageBox.Show(this, ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            SaveFileDialog.Title = td;
+            SaveFileDialog.Title = dialogTitle;
         }
 
         private void SecuritiesImportButton_Click(object sender, EventArgs e)
@@ -422,7 +422,7 @@ namespace myTradesHistory
         #region MoneyImport
         private void MoneyExportButton_Click(object sender, EventArgs e)
         {
-            var td = SaveFileDialog.Title;
+            var dialogTitle = SaveFileDialog.Title;
             SaveFileDialog.Title = "Экспорт денег";
             SaveFileDialog.FileName = "Money";
             if (SaveFileDialog.ShowDialog() == DialogResult.OK && SaveFileDialog.FileName != "")
@@ -465,7 +465,7 @@ namespace myTradesHistory
                     MessageBox.Show(this, ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            SaveFileDialog.Title = td;
+            SaveFileDialog.Title = dialogTitle;
         }
 
         private void MoneyImportButton_Click(object sender, EventArgs e)

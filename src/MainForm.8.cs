@@ -18,20 +18,20 @@ namespace myTradesHistory
 
             // X extents over every series that has points. With no points at all, both fall back
             // to 0 and the range is 0.
-            var all_datapoiny_y_min = ChartMoney.Series.Where(a => a.Points.Count > 0).Select(a => a.Points.Min(x => x.XValue)).DefaultIfEmpty(0).Min();
-            var all_datapoiny_y_max = ChartMoney.Series.Where(a => a.Points.Count > 0).Select(a => a.Points.Max(x => x.XValue)).DefaultIfEmpty(0).Max();
-            var all_datapoiny_y_range = all_datapoiny_y_max - all_datapoiny_y_min;
+            var data_x_min = ChartMoney.Series.Where(a => a.Points.Count > 0).Select(a => a.Points.Min(x => x.XValue)).DefaultIfEmpty(0).Min();
+            var data_x_max = ChartMoney.Series.Where(a => a.Points.Count > 0).Select(a => a.Points.Max(x => x.XValue)).DefaultIfEmpty(0).Max();
+            var data_x_range = data_x_max - data_x_min;
 
             double new_value = 0;
             if (Percent == 100)
             {
-                new_value = all_datapoiny_y_range;
+                new_value = data_x_range;
             }
             else
             {
                 // A NaN view size means no zoom has been set yet, so the current window counts as
                 // the whole data range.
-                new_value = double.IsNaN(Area.AxisX.ScaleView.Size) ? all_datapoiny_y_range : Area.AxisX.ScaleView.Size;
+                new_value = double.IsNaN(Area.AxisX.ScaleView.Size) ? data_x_range : Area.AxisX.ScaleView.Size;
                 if (0 < Percent && Percent < 100)
                 {
                     // Zoom in: the window shrinks by Percent, rounded down to a 0.1 step. With a
@@ -54,18 +54,18 @@ namespace myTradesHistory
 
             // The new window is centred on the middle of the data, not on the middle of the
             // current view.
-            var old_center = all_datapoiny_y_min + (((all_datapoiny_y_max - all_datapoiny_y_min) / 2.0));
+            var old_center = data_x_min + (((data_x_max - data_x_min) / 2.0));
             // A zero or negative size happens when the data is empty or has a single X value. No
             // view is applied then.
             if (new_value <= 0) { return; }
-            if (new_value > all_datapoiny_y_range) { new_value = all_datapoiny_y_range; }
+            if (new_value > data_x_range) { new_value = data_x_range; }
 
             if (Area.AxisX.ScaleView.Size != new_value) { changed = true; }
             Area.AxisX.ScaleView.Size = new_value;
 
             var new_position = old_center - (new_value / 2.0);
-            if (new_position < all_datapoiny_y_min) { new_position = all_datapoiny_y_min; }
-            else if ((new_position + new_value) > all_datapoiny_y_max) { new_position = all_datapoiny_y_min; }
+            if (new_position < data_x_min) { new_position = data_x_min; }
+            else if ((new_position + new_value) > data_x_max) { new_position = data_x_min; }
 
             // Setting Position here is followed by a Y rescale, so the vertical range fits the
             // newly visible points.
@@ -90,36 +90,36 @@ namespace myTradesHistory
               .Select(a => new { min = a.Select(y => y.YValues.Min()).DefaultIfEmpty(0).Min(), max = a.Select(y => y.YValues.Max()).DefaultIfEmpty(0).Max(), count = a.Count() });
             if (p != null)
             {
-                var z = p.Where(a => a.count > 0).Select(a => a.max).DefaultIfEmpty(0).Max();
-                var m = p.Where(a => a.count > 0).Select(a => a.min).DefaultIfEmpty(0).Min();
+                var yMax = p.Where(a => a.count > 0).Select(a => a.max).DefaultIfEmpty(0).Max();
+                var yMin = p.Where(a => a.count > 0).Select(a => a.min).DefaultIfEmpty(0).Min();
 
                 // If nothing is visible, or every visible value is zero, the range would be zero.
                 // The fixed band of -1000 to 1000 keeps the axis drawable.
-                if (m == 0 && z == 0)
+                if (yMin == 0 && yMax == 0)
                 {
-                    m = -1000;
-                    z = 1000;
+                    yMin = -1000;
+                    yMax = 1000;
                 }
 
                 var epsilon = 1e-06;
                 // Only rescales when the range is positive. Otherwise Log10 would return NaN or
                 // negative infinity, and the previous Y view is left as it was.
-                if (Math.Abs((z) - (m)) >= epsilon && z > m)
+                if (Math.Abs((yMax) - (yMin)) >= epsilon && yMax > yMin)
                 {
                     // The padding step is one tenth of the range's power of ten, so a range of
                     // 1,300 gives a step of 100 and a range of 45 gives 1. The range check above
                     // keeps the Log10 argument positive.
-                    var decade = Math.Floor(Math.Log10((z) - (m)));
+                    var decade = Math.Floor(Math.Log10((yMax) - (yMin)));
                     var n = Math.Pow(10, decade - 1);
                     var padding = n;
 
-                    var min = (m) - padding;
+                    var min = (yMin) - padding;
                     // Height of the Y window from the extremes, padded one step below and above.
-                    // With m = 200 and z = 1,500 the range is 1,300, so decade = 3, n = 100, size
+                    // With yMin = 200 and yMax = 1,500 the range is 1,300, so decade = 3, n = 100, size
                     // = ceil((1500 - 200 + 200) / 100) * 100 = 1,500 and the view runs from 100 to
-                    // 1,600. When m is zero or negative its magnitude is added, which gives z - m
+                    // 1,600. When yMin is zero or negative its magnitude is added, which gives yMax - yMin
                     // for any sign.
-                    var size = Math.Ceiling((Math.Abs(z) + (Math.Abs(m) * (0 < m ? -1 : 1)) + (padding * 2)) / n) * n;
+                    var size = Math.Ceiling((Math.Abs(yMax) + (Math.Abs(yMin) * (0 < yMin ? -1 : 1)) + (padding * 2)) / n) * n;
 
                     // AxisY and AxisY2 get the same position and size, so the value tags placed
                     // through Y2 in PostPaint line up with series values read off Y.
@@ -255,18 +255,18 @@ namespace myTradesHistory
                 var font_y2 = chart.ChartAreas[area_name].AxisY2.LabelStyle.Font;
                 // Both right-edge tags share the width and height of the larger of the two texts,
                 // so they line up.
-                var strBox_ymax = Math.Max((int)graph.MeasureString(value_all_assets, font_y2).Width, (int)graph.MeasureString(value_deposit, font_y2).Width) + 2;
-                var strBox_ymin = Math.Max((int)graph.MeasureString(value_all_assets, font_y2).Height, (int)graph.MeasureString(value_deposit, font_y2).Height) + 2;
+                var strBox_width = Math.Max((int)graph.MeasureString(value_all_assets, font_y2).Width, (int)graph.MeasureString(value_deposit, font_y2).Width) + 2;
+                var strBox_height = Math.Max((int)graph.MeasureString(value_all_assets, font_y2).Height, (int)graph.MeasureString(value_deposit, font_y2).Height) + 2;
 
                 //追加の描画処理
 
                 //背景を塗る
                 Point[] allassets_points ={
-                    new Point(strtext_x - 5, strtext_all_assets_y + (strBox_ymin / 2)),
+                    new Point(strtext_x - 5, strtext_all_assets_y + (strBox_height / 2)),
                     new Point(strtext_x, strtext_all_assets_y),
-                    new Point(strtext_x + strBox_ymax + PosTick, strtext_all_assets_y),
-                    new Point(strtext_x + strBox_ymax + PosTick, strtext_all_assets_y + strBox_ymin),
-                    new Point(strtext_x, strtext_all_assets_y + strBox_ymin)
+                    new Point(strtext_x + strBox_width + PosTick, strtext_all_assets_y),
+                    new Point(strtext_x + strBox_width + PosTick, strtext_all_assets_y + strBox_height),
+                    new Point(strtext_x, strtext_all_assets_y + strBox_height)
                     };
                 graph.FillPolygon(Brushes.SteelBlue, allassets_points);
                 //枠を書く
@@ -283,11 +283,11 @@ namespace myTradesHistory
 
                 //背景を塗る
                 Point[] deposit_points ={
-                    new Point(strtext_x - 5, strtext_deposit_y + (strBox_ymin / 2)),
+                    new Point(strtext_x - 5, strtext_deposit_y + (strBox_height / 2)),
                     new Point(strtext_x, strtext_deposit_y),
-                    new Point(strtext_x + strBox_ymax + PosTick, strtext_deposit_y),
-                    new Point(strtext_x + strBox_ymax + PosTick, strtext_deposit_y + strBox_ymin),
-                    new Point(strtext_x, strtext_deposit_y + strBox_ymin)
+                    new Point(strtext_x + strBox_width + PosTick, strtext_deposit_y),
+                    new Point(strtext_x + strBox_width + PosTick, strtext_deposit_y + strBox_height),
+                    new Point(strtext_x, strtext_deposit_y + strBox_height)
                     };
                 graph.FillPolygon(Brushes.Coral, deposit_points);
                 //枠を書く
@@ -351,18 +351,18 @@ namespace myTradesHistory
                     var strBox_xright = calc_xright > 0 ? calc_xright : areaRectangle.X;
                     var strtext_y2 = (mouseLocation.Y - (int)Math.Floor((double)(strBox_ylen2 / 2)));
 
-                    Point[] yleft_points2 ={
+                    Point[] yright_points ={
                         new Point(strBox_xright - 5, strtext_y2 + (strBox_ylen2 / 2)),
                         new Point(strBox_xright, strtext_y2),
                         new Point(strBox_xright + strBox_ylen + PosTick, strtext_y),
                         new Point(strBox_xright + strBox_ylen + PosTick, strtext_y2 + strBox_ylen2),
                         new Point(strBox_xright , strtext_y2 + strBox_ylen2)
                     };
-                    graph.FillPolygon(Brushes.LemonChiffon, yleft_points2);
+                    graph.FillPolygon(Brushes.LemonChiffon, yright_points);
                     //枠を書く
                     using (Pen borderPen2 = new Pen(Brushes.Black, 1f))
                     {
-                        graph.DrawPolygon(borderPen2, yleft_points2);
+                        graph.DrawPolygon(borderPen2, yright_points);
                     }
                     //文字を書く
                     graph.DrawString(
