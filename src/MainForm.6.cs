@@ -191,7 +191,7 @@ namespace myTradesHistory
                         decimal broker_comission = 0;
 
                         // Without a trade currency column, the currency is an empty string.
-                        string trade_currency = Columns.Contains("<trade_currency>") ? (string)(trade_currency = Row[Array.IndexOf(Columns, "<trade_currency>")]) : (trade_currency = "");
+                        string trade_currency = Columns.Contains("<trade_currency>") ? Row[Array.IndexOf(Columns, "<trade_currency>")] : "";
 
                         // The kind defaults to 1 only when the column is absent. When the column
                         // is present but unparseable, TryParse sets it to 0.
@@ -221,7 +221,7 @@ namespace myTradesHistory
                         }
 
                         // Without a comment column, the comment is an empty string.
-                        string comment = Columns.Contains("<comment>") ? (string)(comment = Row[Array.IndexOf(Columns, "<comment>")]) : (comment = string.Empty);
+                        string comment = Columns.Contains("<comment>") ? Row[Array.IndexOf(Columns, "<comment>")] : string.Empty;
 
                         if (is_hquik_trades_file)
                         {
@@ -719,10 +719,10 @@ namespace myTradesHistory
                         }
 
                         // Without a payment date column, the payment date equals the record date.
-                        string payment_date = Columns.Contains("<payment_date>") ? (string)(payment_date = Row[Array.IndexOf(Columns, "<payment_date>")]) : (payment_date = datetime);
+                        string payment_date = Columns.Contains("<payment_date>") ? Row[Array.IndexOf(Columns, "<payment_date>")] : datetime;
                         // Without a currency column, "SUR" is used.
-                        string payment_currency = Columns.Contains("<payment_currency>") ? (string)(payment_currency = Row[Array.IndexOf(Columns, "<payment_currency>")]) : (payment_currency = "SUR");
-                        string comment = Columns.Contains("<comment>") ? (string)(comment = Row[Array.IndexOf(Columns, "<comment>")]) : (comment = string.Empty);
+                        string payment_currency = Columns.Contains("<payment_currency>") ? Row[Array.IndexOf(Columns, "<payment_currency>")] : "SUR";
+                        string comment = Columns.Contains("<comment>") ? Row[Array.IndexOf(Columns, "<comment>")] : string.Empty;
 
                         DateTime dt = DateTime.Today;
                         DateTime pdt = DateTime.Today;
