@@ -314,7 +314,7 @@ namespace myTradesHistory
                     /*y軸に表示する座標値の作成*/
                     var strY = Math.Round(Convert.ToDecimal(dstY), 0).ToString("N");
                     /*x軸に表示する座標値の作成*/
-                    var strX = DateTime.FromOADate(dstX).ToString(string.Format("{0}", System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern));
+                    var strX = DateTime.FromOADate(dstX).ToString(System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern);
 
                     var font_y = chart.ChartAreas[area_name].AxisY.LabelStyle.Font;
                     var font_x = chart.ChartAreas[area_name].AxisX.LabelStyle.Font;
