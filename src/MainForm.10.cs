@@ -78,8 +78,7 @@ namespace myTradesHistory
                     string charts_dbd1 = Path.Combine(Program.dbChartsDirectory, $"{sec.class_code} {sec.sec_code} D1.db");
                     if (File.Exists(charts_dbm5) || File.Exists(charts_dbh1) || File.Exists(charts_dbd1))
                     {
-                        ChartSecurity chartsec = new ChartSecurity(sec.sec_code, sec.class_code, $"{sec.name} [{sec.class_code}]");
-                        SecuritiesList.Add(chartsec);
+                        SecuritiesList.Add(new ChartSecurity(sec.sec_code, sec.class_code, $"{sec.name} [{sec.class_code}]"));
                     }
                 }
             }

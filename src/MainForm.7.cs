@@ -215,8 +215,7 @@ namespace myTradesHistory
                     var columns = header.TrimEnd(char.Parse(sepChar)).Split(char.Parse(sepChar));
                     var requires = new string[] { "<sec_code>", "<class_code>",
                         "<lot_size>", "<min_price_step>", "<scale>" };
-                    var remaining = requires.SkipWhile(a => columns.Contains(a)).Count();
-                    if (remaining != 0)
+                    if (requires.SkipWhile(a => columns.Contains(a)).Count() != 0)
                     {
                         MessageBox.Show(this, "Файл имеет неправильный формат. Нет всех обязательных полей", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -494,8 +493,7 @@ namespace myTradesHistory
                     // empty string.
                     var requires = new string[] { "<datetime>", "<account>",
                         "<all_assets>" };
-                    var remaining = requires.SkipWhile(a => columns.Contains(a)).Count();
-                    if (remaining != 0)
+                    if (requires.SkipWhile(a => columns.Contains(a)).Count() != 0)
                     {
                         MessageBox.Show(this, "Файл имеет неправильный формат. Нет всех обязательных полей", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;

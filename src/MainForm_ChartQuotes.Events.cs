@@ -428,8 +428,7 @@ namespace myTradesHistory
 				// that is not numeric.
 				if (item.Tag != null)
 				{
-					var tag = Convert.ToInt32(item.Tag);
-					CQSettings.graphTypeValue = tag;
+					CQSettings.graphTypeValue = Convert.ToInt32(item.Tag);
 				}
 			}
 		}
@@ -441,8 +440,7 @@ namespace myTradesHistory
 				var item = (ToolStripMenuItem)sender;
 				if (item.Tag != null)
 				{
-					var tag = Convert.ToInt32(item.Tag);
-					CQSettings.timeframeValue = tag;
+					CQSettings.timeframeValue = Convert.ToInt32(item.Tag);
 				}
 			}
 		}
