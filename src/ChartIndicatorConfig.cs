@@ -49,32 +49,32 @@ namespace myTradesHistory
                     control_tag = ((string)KVP_Control.Value.Tag).Split(',').Select(a => a.Split('=')).ToDictionary(a => a[0].Trim(), a => a[1].Trim());
                 }
 
-                int base_offset_X;
+                int base_offset_Y;
                 GroupBox base_GroupBox;
                 // Controls without a "Group=params" tag, including untagged ones, go to the style
                 // tab.
                 if (control_tag.ContainsKey("Group") && control_tag["Group"] == "params")
                 {
-                    // Despite its name, base_offset_X holds the vertical position of this row;
+                    // base_offset_Y holds the vertical position of this row;
                     // each group keeps its own running row counter.
-                    base_offset_X = params_offset_Y;
+                    base_offset_Y = params_offset_Y;
                     params_offset_Y += control_step;
                     base_GroupBox = Params_GroupBox;
                 }
                 else
                 {
-                    base_offset_X = style_offset_Y;
+                    base_offset_Y = style_offset_Y;
                     style_offset_Y += control_step;
                     base_GroupBox = Style_GroupBox;
                 }
 
                 // The label sits 3 pixels lower than its control so the text lines up with the
                 // control's text.
-                var label = new Label() { AutoSize = true, Text = KVP_Control.Key, Location = new Point(5, base_offset_X + 3) };
+                var label = new Label() { AutoSize = true, Text = KVP_Control.Key, Location = new Point(5, base_offset_Y + 3) };
                 base_GroupBox.Controls.Add(label);
 
                 KVP_Control.Value.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
-                KVP_Control.Value.Location = new Point(params_offset_X, base_offset_X);
+                KVP_Control.Value.Location = new Point(params_offset_X, base_offset_Y);
                 base_GroupBox.Controls.Add(KVP_Control.Value);
 
                 if (control_tag.ContainsKey("ColorSelector") && control_tag["ColorSelector"] == "1")
@@ -82,7 +82,7 @@ namespace myTradesHistory
                     // The button's name is the control's name plus "_ColorSelector"; the click
                     // handler strips that suffix to find the control, so the two names must stay
                     // paired.
-                    var select_button = new Button() { Image = Resources.color_swatch_16x16, Name= KVP_Control.Value.Name + "_ColorSelector", Anchor = (AnchorStyles.Top | AnchorStyles.Right), UseVisualStyleBackColor = true, Location = new Point(params_offset_X + KVP_Control.Value.Width + 10, base_offset_X - 4), Size = new Size(26, 26) };
+                    var select_button = new Button() { Image = Resources.color_swatch_16x16, Name= KVP_Control.Value.Name + "_ColorSelector", Anchor = (AnchorStyles.Top | AnchorStyles.Right), UseVisualStyleBackColor = true, Location = new Point(params_offset_X + KVP_Control.Value.Width + 10, base_offset_Y - 4), Size = new Size(26, 26) };
                     select_button.Click += ColorSelectorButton_Click;
                     base_GroupBox.Controls.Add(select_button);
                 }

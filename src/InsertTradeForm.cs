@@ -110,7 +110,7 @@ namespace myTradesHistory
                     }
                 }
             }
-            string acctclnt = string.Empty;
+            string clientCode = string.Empty;
             InsertTradeAccountComboBox.Items.Clear();
             InsertTradeClientComboBox.Items.Clear();
             // Заполнение списка счет/код клиента
@@ -121,10 +121,10 @@ namespace myTradesHistory
                 foreach (DataRow row in commission.Rows)
                 {
                     InsertTradeAccountComboBox.Items.Add(row["account"]);
-                    if (acctclnt != (string)row["client_code"])
+                    if (clientCode != (string)row["client_code"])
                     {
-                        acctclnt = (string)row["client_code"];
-                        InsertTradeClientComboBox.Items.Add(acctclnt);
+                        clientCode = (string)row["client_code"];
+                        InsertTradeClientComboBox.Items.Add(clientCode);
                     }
                 }
             }
@@ -324,7 +324,7 @@ namespace myTradesHistory
                     MessageBox.Show(this, "В базе данных уже есть сделка с заданным номером в указанную дату", "Ошибка при сохранении сделки", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                var editValues = new Dictionary<string, string>
+                var values = new Dictionary<string, string>
                 {
                     { "datetime", str },
                     { "trade_num", this.Trade.trade_num.ToString() },
@@ -346,7 +346,7 @@ namespace myTradesHistory
                     { "kind", kind.ToString() },
                     { "clearing_trade", clearing_trade }
                 };
-                SQLiteDatabase.Insert("trades", editValues);
+                SQLiteDatabase.Insert("trades", values);
             }
             // Linked deal records are recalculated after both an insert and an update, using the
             // same datetime string that was written, so this call must stay after the database
