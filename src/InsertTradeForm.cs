@@ -84,8 +84,7 @@ namespace myTradesHistory
             InsertTradeClassComboBox.Items.Clear();
             InsertTradeCurrencyComboBox.Items.Clear();
             // Заполнение списка инструментов
-            string seccodequery = "SELECT sec_code, class_code, min_price_step, scale, CASE WHEN trade_currency = '' THEN 'SUR' ELSE trade_currency END AS trade_currency FROM securities\r\n                    GROUP BY sec_code ORDER BY class_code;";
-            DataTable seccodes = SQLiteDatabase.GetDataTable(seccodequery);
+            DataTable seccodes = SQLiteDatabase.GetDataTable("SELECT sec_code, class_code, min_price_step, scale, CASE WHEN trade_currency = '' THEN 'SUR' ELSE trade_currency END AS trade_currency FROM securities\r\n                    GROUP BY sec_code ORDER BY class_code;");
             if (seccodes != null && seccodes.Rows.Count != 0)
             {
                 foreach (DataRow row in seccodes.Rows)
@@ -114,8 +113,7 @@ namespace myTradesHistory
             InsertTradeAccountComboBox.Items.Clear();
             InsertTradeClientComboBox.Items.Clear();
             // Заполнение списка счет/код клиента
-            string commquery = "SELECT account, client_code FROM commissions GROUP BY account ORDER BY client_code;";
-            DataTable commission = SQLiteDatabase.GetDataTable(commquery);
+            DataTable commission = SQLiteDatabase.GetDataTable("SELECT account, client_code FROM commissions GROUP BY account ORDER BY client_code;");
             if (commission != null && commission.Rows.Count != 0)
             {
                 foreach (DataRow row in commission.Rows)
@@ -157,8 +155,7 @@ namespace myTradesHistory
             // performs in SQL.
             string currency = ((string)sec.Rows[0]["trade_currency"] == string.Empty) ? "SUR" : (string)sec.Rows[0]["trade_currency"];
             // Список банковских счетов и кодов клиентов, торгуемых на выбранном инструменте
-            string commquery = $"SELECT * FROM commissions WHERE class_code = '{classCode.Replace("'", "''")}' GROUP BY class_code, account, client_code;";
-            DataTable commission = SQLiteDatabase.GetDataTable(commquery);
+            DataTable commission = SQLiteDatabase.GetDataTable($"SELECT * FROM commissions WHERE class_code = '{classCode.Replace("'", "''")}' GROUP BY class_code, account, client_code;");
             string account = commission.Rows.Count != 0 ? (string)commission.Rows[0]["account"] : this.Trade.account;
             string client = commission.Rows.Count != 0 ? (string)commission.Rows[0]["client_code"] : this.Trade.client_code;
             List<string> account_list = new List<string>();
@@ -230,8 +227,7 @@ namespace myTradesHistory
                     return;
                 }
                 // Список банковских кодов клиентов, торгуемых на выбранном инструменте и счете
-                string commquery = $"SELECT * FROM commissions WHERE account = '{account.Replace("'", "''")}' GROUP BY account, client_code;";
-                DataTable commission = SQLiteDatabase.GetDataTable(commquery);
+                DataTable commission = SQLiteDatabase.GetDataTable($"SELECT * FROM commissions WHERE account = '{account.Replace("'", "''")}' GROUP BY account, client_code;");
                 List<string> client_list = new List<string>();
                 foreach (DataRow row in commission.Rows)
                 {

@@ -116,8 +116,7 @@ namespace myTradesHistory
             // The formula id is cast straight to FinancialFormula, so it must keep matching the
             // enum member the chart library uses for Chaikin volatility; input Y and Y2 are taken
             // as the high and low of the price series.
-            FormulaInfo formula = new FormulaInfo((FinancialFormula)type_id, formula_args, input_args, output_args);
-            list.Add(formula);
+            list.Add(new FormulaInfo((FinancialFormula)type_id, formula_args, input_args, output_args));
 
             return list;
         }

@@ -166,8 +166,7 @@ namespace myTradesHistory
             // Must equal the series name built in GetSeries so the results go into the drawn
             // series.
             string output_args = string.Format("IND_{0}_WilliamsR:Y", id);
-            FormulaInfo formula = new FormulaInfo((FinancialFormula)type_id, formula_args, input_args, output_args);
-            list.Add(formula);
+            list.Add(new FormulaInfo((FinancialFormula)type_id, formula_args, input_args, output_args));
 
             return list;
         }
