@@ -106,17 +106,17 @@ namespace myTradesHistory
         {
             List<FormulaInfo> list = new List<FormulaInfo>();
             // Volatility Chaikins
-            int type_id = 27;
+            FinancialFormula type_id = FinancialFormula.VolatilityChaikins;
             string formula_args=string.Format("{0},{1}", PeriodEMA, PeriodROC);
             // горизонтальный агрумент не указывается
             string input_args="Price:Y,Price:Y2";
             // The output name must equal the series name built in GetSeries, or the computed
             // values land in a series that is never drawn.
             string output_args=string.Format("IND_{0}_VolatilityChaikins:Y", id);
-            // The formula id is cast straight to FinancialFormula, so it must keep matching the
+            // The formula is given as the FinancialFormula member itself, so it matches the
             // enum member the chart library uses for Chaikin volatility; input Y and Y2 are taken
             // as the high and low of the price series.
-            list.Add(new FormulaInfo((FinancialFormula)type_id, formula_args, input_args, output_args));
+            list.Add(new FormulaInfo(type_id, formula_args, input_args, output_args));
 
             return list;
         }

@@ -159,14 +159,14 @@ namespace myTradesHistory
         {
             List<FormulaInfo> list = new List<FormulaInfo>();
             // Williams %R
-            int type_id = 31;
+            FinancialFormula type_id = FinancialFormula.WilliamsR;
             string formula_args = string.Format("{0}", Period);
             // горизонтальный агрумент не указывается
             string input_args = "Price:Y,Price:Y2,Price:Y4";
             // Must equal the series name built in GetSeries so the results go into the drawn
             // series.
             string output_args = string.Format("IND_{0}_WilliamsR:Y", id);
-            list.Add(new FormulaInfo((FinancialFormula)type_id, formula_args, input_args, output_args));
+            list.Add(new FormulaInfo(type_id, formula_args, input_args, output_args));
 
             return list;
         }
