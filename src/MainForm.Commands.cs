@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -557,8 +556,8 @@ namespace myTradesHistory
                             AND account IN ({3})
                             AND client_code IN ({4})
                         ORDER BY datetime",
-                                            sf.startDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
-                                            sf.finishDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
+                                            Queries.Start(sf),
+                                            Queries.Finish(sf),
                                             sf.securities,
                                             sf.accounts,
                                             sf.client_codes)).Rows)

@@ -443,8 +443,8 @@ namespace myTradesHistory
                             "       Date(datetime) BETWEEN Date('{0}') AND Date('{1}')\r\n" +
                             "   AND account IN ({2})\r\n" +
                             "ORDER BY datetime",
-                                filter.startDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
-                                filter.finishDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture),
+                                Queries.Start(filter),
+                                Queries.Finish(filter),
                                 filter.client_codes
                             );
                         var dataTable = SQLiteDatabase.GetDataTable(query);

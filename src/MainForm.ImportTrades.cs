@@ -596,7 +596,7 @@ namespace myTradesHistory
                     // must already be formatted SQL value lists.
                     string sql = $@"SELECT * FROM payments
                         WHERE
-                                Date(datetime) BETWEEN Date('{filter.startDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}') AND Date('{filter.finishDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}')
+                                Date(datetime) BETWEEN Date('{Queries.Start(filter)}') AND Date('{Queries.Finish(filter)}')
                             AND account IN ({filter.accounts})
                             AND client_code IN ({filter.client_codes})
                             AND sec_code IN ({filter.securities})
