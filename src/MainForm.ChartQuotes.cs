@@ -169,15 +169,15 @@ namespace myTradesHistory
             this.CQSettings.ChartQuotesSetPeriod(periodStart, periodFinish);
 
             // Despite its name this call runs synchronously on the calling thread and raises
-            // QuotesHistoryLoaded before returning; the loading panel is shown after drawing has
-            // already queued its hide.
+            // QuotesHistoryLoaded before returning, so the loading panel is shown first and the
+            // drawing hides it.
+            this.ShowDataLoadingPanel();
             GetQuotesHistoryAsync(sec.class_code,
                                        sec.sec_code,
                                        this.CQSettings.periodStart,
                                        this.CQSettings.periodFinish,
                                        timeframe,
                                        this.CQSettings.framesLimit);
-            this.ShowDataLoadingPanel();
         }
 
         /// <summary>
