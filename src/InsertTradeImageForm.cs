@@ -66,8 +66,9 @@ namespace myTradesHistory
 				MessageBox.Show(this, "Файл не найден", "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			// Drops the previous image and forces collection so its file lock is released before
-			// another file is loaded.
+			// Disposes the previous image so its file lock is released before another file is
+			// loaded.
+			this.InsertTradePictureBox.Image?.Dispose();
 			this.InsertTradePictureBox.Image = null;
 			GC.Collect();
 			this.InsertTradePictureBox.Image = Image.FromFile(this.FilePath);
@@ -110,7 +111,7 @@ namespace myTradesHistory
 						this.DialogResult = DialogResult.OK;
 						this.Tag = this.Trade.image;
 					}
-          catch (DirectoryNotFoundException Exc)
+          catch (Exception Exc) when (Exc is IOException || Exc is UnauthorizedAccessException)
           {
             MessageBox.Show(this, Exc.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             this.DialogResult = DialogResult.Abort;
@@ -132,7 +133,7 @@ namespace myTradesHistory
 					{
 						// The picture must be disposed and collected first, otherwise the lock
 						// held by FromFile makes the delete fail.
-						this.InsertTradePictureBox.Image.Dispose();
+						this.InsertTradePictureBox.Image?.Dispose();
 						this.InsertTradePictureBox.Image = null;
 						GC.Collect();
 						File.Delete(FilePath);
@@ -141,7 +142,7 @@ namespace myTradesHistory
 						this.DialogResult = DialogResult.OK;
 						this.Tag = string.Empty;
 					}
-					catch (DirectoryNotFoundException Exc)
+					catch (Exception Exc) when (Exc is IOException || Exc is UnauthorizedAccessException)
 					{
 						MessageBox.Show(this, Exc.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						this.DialogResult = DialogResult.Abort;

@@ -74,14 +74,26 @@ namespace myTradesHistory.Tests
         public void ScreenshotDeleteClearsTheRowAndKeepsAPickedFile()
         {
             TestEnv.FreshDatabase();
-            string stored = Path.Combine(Program.dbImagesDirectory, "2024-01-10_7.png"), picked = Path.GetTempFileName();
-            using (var bitmap = new Bitmap(2, 2)) bitmap.Save(stored);
+            string stored = Path.Combine(Program.dbImagesDirectory, "2024-01-10_7.png"), picked = Path.Combine(Program.configPath, "picked.png");
+            using (var bitmap = new Bitmap(2, 2)) { bitmap.Save(stored); bitmap.Save(picked); }
             SQLiteDatabase.ExecuteNonQuery("INSERT INTO trades (datetime, trade_num, order_num, image) VALUES ('2024-01-10 10:00:00.000', 7, 1, '2024-01-10_7.png');");
 
             var form = new InsertTradeImageForm(Trade(image: "2024-01-10_7.png"));
             form.Show();
             Click(form, "InsertTradeImageButton_Click"); // nothing picked: nothing copied
             Assert.True(File.Exists(stored));
+
+            // Another program holds the stored screenshot: the copy over it is reported.
+            form = new InsertTradeImageForm(Trade(image: "2024-01-10_7.png"));
+            form.Show();
+            form.GetType().GetField("FilePath", Private).SetValue(form, picked);
+            using (File.Open(stored, FileMode.Open, FileAccess.Read, FileShare.None))
+            using (var d = TestEnv.AutoCloseDialogs())
+            {
+                Click(form, "InsertTradeImageButton_Click");
+                Assert.Equal(DialogResult.Abort, form.DialogResult);
+                Assert.Single(d.Shown);
+            }
 
             form = new InsertTradeImageForm(Trade(image: "2024-01-10_7.png"));
             form.Show();
